@@ -1,0 +1,63 @@
+using System;
+using Microsoft.Xna.Framework;
+using Android.Content;
+using Android.App;
+using Android.Runtime;
+using Android.Widget;
+using Android.Views;
+using Android.Content.Res;
+
+namespace CubeXNA
+{
+    public class NewAppDialog
+    {
+        public static string link = "";
+        public static string title = "";
+        public static float timeout = 0;
+        public static bool needShow = false;
+
+        private static BackButtonNewAppDialogListener bbl = new BackButtonNewAppDialogListener();
+        /// <summary>
+        /// Both title and link must be non-empty before the dialog can be shown.
+        /// </summary>
+        public static bool isCanShow()
+        {
+            return (title.Length > 0 && link.Length > 0);
+        }
+
+        public static bool isNeedShow()
+        {
+            return isCanShow() && needShow;
+        }
+
+        public static void show()
+        {
+            // Every exit path must decrement Pause: the Yes and No handlers and the Back key
+            // listener each do it once.
+            Game1.Pause++;
+
+            AlertDialog.Builder builder = new AlertDialog.Builder(Microsoft.Xna.Framework.Game.Activity);
+            // The format string has no placeholder, so the title is not inserted into the message.
+            string shortTitle = string.Format("new app available", title);
+            builder.SetTitle(Resource.String.app_name);
+            builder.SetMessage(shortTitle);
+            builder.SetPositiveButton(Resource.String.reviewYes, handlerYesButton);
+            builder.SetNegativeButton(Resource.String.reviewNo, handlerNoButton);
+            builder.SetOnKeyListener(bbl);
+            builder.Show();
+        }
+
+        private static void handlerYesButton(object sender, DialogClickEventArgs e)
+        {
+            Game1.Pause--;
+            var uri = Android.Net.Uri.Parse(link);
+            var i = new Intent(Intent.ActionView, uri);
+            Microsoft.Xna.Framework.Game.Activity.StartActivity(i);
+        }
+
+        private static void handlerNoButton(object sender, DialogClickEventArgs e)
+        {
+            Game1.Pause--;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace CubeXNA {
+    
+    
+    public partial class Resource {
+        
+        public partial class String {
+            
+            static String() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private String() {
+            }
+        }
+    }
+}
