@@ -9,7 +9,7 @@ namespace Com.Galvono.Ads {
 	/// Java class, so it cannot be subclassed from Java through this binding.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvono/ads/Galvono", DoNotGenerateAcw=true)]
-	public sealed class Galvono : global::Java.Lang.Object {
+	public sealed partial class Galvono : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Binds the Java static field INSTANCE. Each read of the property fetches the field again

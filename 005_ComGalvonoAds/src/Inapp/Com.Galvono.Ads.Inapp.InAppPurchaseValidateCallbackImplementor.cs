@@ -40,7 +40,7 @@ namespace Com.Galvono.Ads.Inapp
 			// so no peer is made for an object of another type.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (
-					$"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type " +
+					$"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type " +
 					"'com.galvono.ads.inapp.InAppPurchaseValidateCallback'.");
 			return handle;
 		}

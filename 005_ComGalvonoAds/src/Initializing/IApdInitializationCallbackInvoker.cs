@@ -43,7 +43,7 @@ namespace Com.Galvono.Ads.Initializing
 			// becomes a peer of this type.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (
-					$"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type " +
+					$"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type " +
 					"'com.galvono.ads.initializing.ApdInitializationCallback'.");
 			return handle;
 		}

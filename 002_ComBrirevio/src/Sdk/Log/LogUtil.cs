@@ -56,7 +56,7 @@ namespace Com.Brirevio.Sdk.Log
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.brirevio.sdk.log']/class[@name='LogUtil']/method[@name='core' and count(parameter)=0]"
         [Register("core", "()Lcom/brirevio/sdk/log/LogUtil;", "")]
-        public static LogUtil Core()
+        public static unsafe LogUtil Core()
         {
             // TransferLocalRef hands the returned local reference to the wrapper, which frees it.
             // The Java method takes no arguments, so the argument pointer is null.

@@ -1,0 +1,9 @@
+// Binding type missing from the first commit (com.galvono.ads.NativeAd), written in the style of the generated code beside it.
+using Android.Runtime;
+
+namespace Com.Galvono.Ads {
+	[global::Android.Runtime.Register ("com/galvono/ads/NativeAd", "", "Com.Galvono.Ads.INativeAdInvoker")]
+	public interface INativeAd : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+	}
+}

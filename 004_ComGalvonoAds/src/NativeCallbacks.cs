@@ -1,0 +1,9 @@
+// Binding type missing from the first commit (com.galvono.ads.NativeCallbacks), written in the style of the generated code beside it.
+using Android.Runtime;
+
+namespace Com.Galvono.Ads {
+	[global::Android.Runtime.Register ("com/galvono/ads/NativeCallbacks", "", "Com.Galvono.Ads.INativeCallbacksInvoker")]
+	public interface INativeCallbacks : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+	}
+}
