@@ -67,6 +67,8 @@ namespace Android.Runtime
 
         public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => CallStatic(jclass, jmethod, null);
 
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic(jclass, jmethod, parms);
+
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => JavaVm.NewRef(CallStatic(jclass, jmethod, null));
 
         public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID)

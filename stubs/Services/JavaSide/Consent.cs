@@ -1,0 +1,136 @@
+// Stand-in for the Galvono consent SDK's Java side (com/galvono/consent/...): the consent status, the info update
+// request, loading the consent form and showing it on the console, canShowAds and revoke.
+using System;
+using System.Threading.Tasks;
+using Android.Runtime;
+using Java.Interop;
+
+namespace JavaSide.Consent
+{
+    [JavaClass("com/galvono/consent/ConsentStatus")]
+    public sealed class ConsentStatusSide : JavaSideEnum
+    {
+        [Register("Unknown")] public static readonly ConsentStatusSide Unknown = new ConsentStatusSide("Unknown", 0, "UNKNOWN");
+        [Register("Required")] public static readonly ConsentStatusSide Required = new ConsentStatusSide("Required", 1, "REQUIRED");
+        [Register("NotRequired")] public static readonly ConsentStatusSide NotRequired = new ConsentStatusSide("NotRequired", 2, "NOT_REQUIRED");
+        [Register("Obtained")] public static readonly ConsentStatusSide Obtained = new ConsentStatusSide("Obtained", 3, "OBTAINED");
+
+        readonly string statusName;
+
+        ConsentStatusSide(string name, int ordinal, string statusName) : base(name, ordinal) { this.statusName = statusName; }
+
+        [Register("getStatusName", "()Ljava/lang/String;", "")]
+        public string GetStatusName() => statusName;
+    }
+
+    [JavaClass("com/galvono/consent/ConsentUpdateRequestParameters")]
+    public sealed class ConsentUpdateRequestParametersSide
+    {
+        [Register("<init>", "(Landroid/app/Activity;Ljava/lang/String;)V", "")]
+        public ConsentUpdateRequestParametersSide(object activity, string appKey) { AppKey = appKey; }
+
+        public string AppKey { get; }
+    }
+
+    [JavaClass("com/galvono/consent/ConsentInformation")]
+    public sealed class ConsentInformationSide
+    {
+        [Register("getStatus", "()Lcom/galvono/consent/ConsentStatus;", "")]
+        public ConsentStatusSide GetStatus() => ConsentManagerSide.Status;
+    }
+
+    [JavaClass("com/galvono/consent/ConsentManagerError")]
+    public sealed class ConsentManagerErrorSide
+    {
+        public ConsentManagerErrorSide(string message) { Message = message; }
+
+        public string Message { get; }
+
+        [Register("getMessage", "()Ljava/lang/String;", "")]
+        public string GetMessage() => Message;
+
+        public override string ToString() => Message;
+    }
+
+    [JavaClass("com/galvono/consent/ConsentForm")]
+    public sealed class ConsentFormSide
+    {
+        // Asks on the console; the answer arrives after show returns, then the form reports its dismissal.
+        [Register("show", "(Landroid/app/Activity;Lcom/galvono/consent/OnConsentFormDismissedListener;)V", "")]
+        public void Show(object activity, object dismissedListener)
+        {
+            Console.WriteLine("[Consent] We and our ad partners use your data to show ads. Do you agree?");
+            Console.WriteLine("[Consent]   1. agree   2. disagree");
+            Task.Run(() =>
+            {
+                string answer = Sdk.ReadAnswer();
+                bool agreed = answer == "1" || string.Equals(answer, "agree", StringComparison.OrdinalIgnoreCase);
+                bool answered = agreed || answer == "2" || string.Equals(answer, "disagree", StringComparison.OrdinalIgnoreCase);
+                if (answered)
+                {
+                    ConsentManagerSide.Status = ConsentStatusSide.Obtained;
+                    ConsentManagerSide.Personalized = agreed;
+                }
+                Sdk.Report(dismissedListener, "onConsentFormDismissed", "(Lcom/galvono/consent/ConsentManagerError;)V",
+                    answered ? null : new ConsentManagerErrorSide("consent form closed without an answer"));
+            });
+        }
+    }
+
+    [JavaClass("com/galvono/consent/ConsentManager")]
+    public sealed class ConsentManagerSide
+    {
+        [Register("INSTANCE")]
+        public static readonly ConsentManagerSide Instance = new ConsentManagerSide();
+
+        internal static ConsentStatusSide Status = ConsentStatusSide.Unknown;
+
+        // Whether the person agreed to personalized ads (false after "disagree").
+        public static bool Personalized { get; internal set; }
+
+        [Register("getStatus", "()Lcom/galvono/consent/ConsentStatus;", "")]
+        public static ConsentStatusSide GetStatus() => Status;
+
+        // Without a stored answer the consent is required; an answer already given stays.
+        [Register("requestConsentInfoUpdate", "(Lcom/galvono/consent/ConsentUpdateRequestParameters;Lcom/galvono/consent/ConsentInfoUpdateCallback;)V", "")]
+        public static void RequestConsentInfoUpdate(ConsentUpdateRequestParametersSide parameters, object callback)
+        {
+            if (parameters == null || string.IsNullOrEmpty(parameters.AppKey))
+            {
+                Sdk.Report(callback, "onFailedToUpdateConsentInfo", "(Lcom/galvono/consent/ConsentManagerError;)V", new ConsentManagerErrorSide("app key is empty"));
+                return;
+            }
+            if (Status == ConsentStatusSide.Unknown)
+                Status = ConsentStatusSide.Required;
+            Sdk.Report(callback, "onConsentInfoUpdated", "(Lcom/galvono/consent/ConsentInformation;)V", new ConsentInformationSide());
+        }
+
+        [Register("load", "(Landroid/content/Context;Lcom/galvono/consent/OnConsentFormLoadSuccessListener;Lcom/galvono/consent/OnConsentFormLoadFailureListener;)V", "")]
+        public static void Load(object context, object successListener, object failureListener)
+        {
+            if (Status == ConsentStatusSide.Unknown)
+                Sdk.Report(failureListener, "onConsentFormLoadFailure", "(Lcom/galvono/consent/ConsentManagerError;)V", new ConsentManagerErrorSide("consent info not updated"));
+            else
+                Sdk.Report(successListener, "onConsentFormLoadSuccess", "(Lcom/galvono/consent/ConsentForm;)V", new ConsentFormSide());
+        }
+
+        [Register("loadAndShowConsentFormIfRequired", "(Landroid/app/Activity;Lcom/galvono/consent/OnConsentFormDismissedListener;)V", "")]
+        public static void LoadAndShowConsentFormIfRequired(object activity, object dismissedListener)
+        {
+            if (Status == ConsentStatusSide.Required)
+                new ConsentFormSide().Show(activity, dismissedListener);
+            else
+                Sdk.Report(dismissedListener, "onConsentFormDismissed", "(Lcom/galvono/consent/ConsentManagerError;)V", (object)null);
+        }
+
+        [Register("canShowAds", "()Z", "")]
+        public static bool CanShowAds() => Status == ConsentStatusSide.Obtained || Status == ConsentStatusSide.NotRequired;
+
+        [Register("revoke", "(Landroid/content/Context;)V", "")]
+        public static void Revoke(object context)
+        {
+            Status = ConsentStatusSide.Unknown;
+            Personalized = false;
+        }
+    }
+}
