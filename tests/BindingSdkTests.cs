@@ -1,5 +1,5 @@
 using System;
-using System.IO;
+using Android.App;
 using System.Linq;
 using Com.Brirevio.AD;
 using Com.Brirevio.Sdk.Log;
@@ -33,17 +33,11 @@ namespace CubeXNA.Tests
             var listener = new Recorder();
             ConsentManager.RequestConsentInfoUpdate(new ConsentUpdateRequestParameters(null, "app-key"), listener);
             ConsentManager.Load(null, listener, listener);
-            var input = Console.In;
-            Console.SetIn(new StringReader("agree\n"));
-            try
-            {
-                listener.Form.Show(null, listener);
-                Assert.True(listener.Dismissed.Wait(TimeSpan.FromSeconds(10)));
-            }
-            finally
-            {
-                Console.SetIn(input);
-            }
+            listener.Form.Show(null, listener);
+            Assert.Contains("Do you agree?", Device.LastShown);
+            Device.Answer("maybe");
+            Device.Answer("agree");
+            Assert.True(listener.Dismissed.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(new[] { "updated", "form loaded", "dismissed" }, listener.Events);
             Assert.Same(ConsentStatus.Obtained, ConsentManager.Status);
             Assert.True(ConsentManager.CanShowAds());

@@ -1,7 +1,7 @@
 // Stand-in for the Galvono consent SDK's Java side (com/galvono/consent/...): the consent status, the info update
-// request, loading the consent form and showing it on the console, canShowAds and revoke.
+// request, loading the consent form and showing it on the device's screen (the console), canShowAds and revoke.
 using System;
-using System.Threading.Tasks;
+using Android.App;
 using Android.Runtime;
 using Java.Interop;
 
@@ -55,25 +55,34 @@ namespace JavaSide.Consent
     [JavaClass("com/galvono/consent/ConsentForm")]
     public sealed class ConsentFormSide
     {
-        // Asks on the console; the answer arrives after show returns, then the form reports its dismissal.
+        // Opens the form on the device's screen; the answer comes later, then the form reports its dismissal.
         [Register("show", "(Landroid/app/Activity;Lcom/galvono/consent/OnConsentFormDismissedListener;)V", "")]
-        public void Show(object activity, object dismissedListener)
+        public void Show(object activity, object dismissedListener) => Device.Open(new Screen(dismissedListener));
+
+        sealed class Screen : IDeviceScreen
         {
-            Console.WriteLine("[Consent] We and our ad partners use your data to show ads. Do you agree?");
-            Console.WriteLine("[Consent]   1. agree   2. disagree");
-            Task.Run(() =>
+            readonly object dismissedListener;
+
+            public Screen(object dismissedListener) { this.dismissedListener = dismissedListener; }
+
+            public string Text() => "[Consent] We and our ad partners use your data to show ads. Do you agree?\n  1. agree\n  2. disagree\n  (back: decide later)";
+
+            public bool Answer(string line)
             {
-                string answer = Sdk.ReadAnswer();
-                bool agreed = answer == "1" || string.Equals(answer, "agree", StringComparison.OrdinalIgnoreCase);
-                bool answered = agreed || answer == "2" || string.Equals(answer, "disagree", StringComparison.OrdinalIgnoreCase);
-                if (answered)
+                bool agreed = line == "1" || string.Equals(line, "agree", StringComparison.OrdinalIgnoreCase);
+                bool declined = line == "2" || string.Equals(line, "disagree", StringComparison.OrdinalIgnoreCase);
+                if (!agreed && !declined && !string.Equals(line, "back", StringComparison.OrdinalIgnoreCase))
+                    return false;
+                Device.Close(this);
+                if (agreed || declined)
                 {
                     ConsentManagerSide.Status = ConsentStatusSide.Obtained;
                     ConsentManagerSide.Personalized = agreed;
                 }
                 Sdk.Report(dismissedListener, "onConsentFormDismissed", "(Lcom/galvono/consent/ConsentManagerError;)V",
-                    answered ? null : new ConsentManagerErrorSide("consent form closed without an answer"));
-            });
+                    agreed || declined ? null : new ConsentManagerErrorSide("consent form closed without an answer"));
+                return true;
+            }
         }
     }
 

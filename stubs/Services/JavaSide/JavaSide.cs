@@ -1,5 +1,5 @@
 // Plumbing of the bound SDKs' Java side stand-ins (no SDK type): posting their callbacks into managed code on
-// the app's UI thread, and reading a person's answer from the console.
+// the app's UI thread.
 using System;
 using Android.App;
 using Java.Interop;
@@ -14,8 +14,5 @@ namespace JavaSide
             if (callbacks != null)
                 UiThread.Post(() => JavaVm.Call(callbacks, name, signature, args));
         }
-
-        // The person's answer: one line from standard input (null when input has ended).
-        public static string ReadAnswer() => Console.In.ReadLine()?.Trim();
     }
 }
