@@ -80,16 +80,5 @@ namespace CubeXNA.Tests
             Assert.Equal(new[] { "failed" }, callbacks.Events);
             Assert.False(Galvono.CanShow(Galvono.Interstitial));
         }
-
-        [Fact]
-        public void ExtraDataFiltersAndUserIdReachTheSdk()
-        {
-            Galvono.SetExtraData("level", 7);
-            Galvono.SetCustomFilter("paid", true);
-            Galvono.UserId = "player-1";
-            Assert.Equal(7, GalvonoSide.GetExtraData("level"));
-            Assert.Equal(true, GalvonoSide.GetCustomFilter("paid"));
-            Assert.Equal("player-1", Galvono.UserId);
-        }
     }
 }

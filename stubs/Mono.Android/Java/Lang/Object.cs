@@ -11,9 +11,13 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
+        IntPtr handle;
+        bool ownJavaObject;
+
+        // Its handle is made on first use, so objects never handed to Java take no place in the VM's table.
         public Object()
         {
-            Handle = JavaVm.NewRef(this);
+            ownJavaObject = true;
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
@@ -21,7 +25,22 @@ namespace Java.Lang
             Handle = JavaVm.AttachPeer(this, handle, transfer);
         }
 
-        public IntPtr Handle { get; protected set; }
+        public IntPtr Handle
+        {
+            get
+            {
+                if (handle == IntPtr.Zero && ownJavaObject)
+                    lock (this)
+                        if (handle == IntPtr.Zero && ownJavaObject)
+                            handle = JavaVm.NewRef(this);
+                return handle;
+            }
+            protected set
+            {
+                handle = value;
+                ownJavaObject = false;
+            }
+        }
 
         public JniObjectReference PeerReference => new JniObjectReference(Handle);
 
