@@ -46,6 +46,19 @@ namespace CubeXNA.Tests
         }
 
         [Fact]
+        public void ConsentFormShowsAtStartOnlyWhileRequired()
+        {
+            ConsentManager.Revoke(null);
+            var listener = new Recorder();
+            ConsentManager.LoadAndShowConsentFormIfRequired(null, listener);
+            Device.Answer("disagree");
+            ConsentManager.LoadAndShowConsentFormIfRequired(null, listener);
+            Assert.Equal(new[] { "dismissed", "dismissed" }, listener.Events);
+            Assert.Same(ConsentStatus.Obtained, ConsentManager.Status);
+            Assert.False(JavaSide.Consent.ConsentManagerSide.Personalized);
+        }
+
+        [Fact]
         public void ConsentFormFailsToLoadBeforeInfoUpdate()
         {
             ConsentManager.Revoke(null);

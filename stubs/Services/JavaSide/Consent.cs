@@ -100,7 +100,13 @@ namespace JavaSide.Consent
         [Register("getStatus", "()Lcom/galvono/consent/ConsentStatus;", "")]
         public static ConsentStatusSide GetStatus() => Status;
 
-        // Without a stored answer the consent is required; an answer already given stays.
+        // Without an answer the consent is required; an answer already given stays.
+        static void UpdateStatus()
+        {
+            if (Status == ConsentStatusSide.Unknown)
+                Status = ConsentStatusSide.Required;
+        }
+
         [Register("requestConsentInfoUpdate", "(Lcom/galvono/consent/ConsentUpdateRequestParameters;Lcom/galvono/consent/ConsentInfoUpdateCallback;)V", "")]
         public static void RequestConsentInfoUpdate(ConsentUpdateRequestParametersSide parameters, object callback)
         {
@@ -109,8 +115,7 @@ namespace JavaSide.Consent
                 Sdk.Report(callback, "onFailedToUpdateConsentInfo", "(Lcom/galvono/consent/ConsentManagerError;)V", new ConsentManagerErrorSide("app key is empty"));
                 return;
             }
-            if (Status == ConsentStatusSide.Unknown)
-                Status = ConsentStatusSide.Required;
+            UpdateStatus();
             Sdk.Report(callback, "onConsentInfoUpdated", "(Lcom/galvono/consent/ConsentInformation;)V", new ConsentInformationSide());
         }
 
@@ -126,6 +131,7 @@ namespace JavaSide.Consent
         [Register("loadAndShowConsentFormIfRequired", "(Landroid/app/Activity;Lcom/galvono/consent/OnConsentFormDismissedListener;)V", "")]
         public static void LoadAndShowConsentFormIfRequired(object activity, object dismissedListener)
         {
+            UpdateStatus();
             if (Status == ConsentStatusSide.Required)
                 new ConsentFormSide().Show(activity, dismissedListener);
             else
