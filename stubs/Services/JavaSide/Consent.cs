@@ -2,6 +2,7 @@
 // request, loading the consent form and showing it on the device's screen (the console), canShowAds and revoke.
 using System;
 using Android.App;
+using Android.Content;
 using Android.Runtime;
 using Java.Interop;
 
@@ -75,10 +76,7 @@ namespace JavaSide.Consent
                     return false;
                 Device.Close(this);
                 if (agreed || declined)
-                {
-                    ConsentManagerSide.Status = ConsentStatusSide.Obtained;
-                    ConsentManagerSide.Personalized = agreed;
-                }
+                    ConsentManagerSide.Decide(ConsentStatusSide.Obtained, agreed);
                 Sdk.Report(dismissedListener, "onConsentFormDismissed", "(Lcom/galvono/consent/ConsentManagerError;)V",
                     agreed || declined ? null : new ConsentManagerErrorSide("consent form closed without an answer"));
                 return true;
@@ -92,10 +90,39 @@ namespace JavaSide.Consent
         [Register("INSTANCE")]
         public static readonly ConsentManagerSide Instance = new ConsentManagerSide();
 
-        internal static ConsentStatusSide Status = ConsentStatusSide.Unknown;
+        static ConsentStatusSide status;
+        static bool personalized;
+
+        internal static ConsentStatusSide Status
+        {
+            get { Restore(); return status; }
+        }
 
         // Whether the person agreed to personalized ads (false after "disagree").
-        public static bool Personalized { get; internal set; }
+        public static bool Personalized
+        {
+            get { Restore(); return personalized; }
+        }
+
+        // The answer is kept in the app's SharedPreferences, as the SDK keeps it, so a restart remembers it.
+        static ISharedPreferences Preferences() => Application.Context.GetSharedPreferences("galvono_consent", FileCreationMode.Private);
+
+        static void Restore()
+        {
+            if (status != null)
+                return;
+            var preferences = Preferences();
+            string name = preferences.GetString("status", ConsentStatusSide.Unknown.Name);
+            status = Array.Find(new[] { ConsentStatusSide.Unknown, ConsentStatusSide.Required, ConsentStatusSide.NotRequired, ConsentStatusSide.Obtained }, s => s.Name == name) ?? ConsentStatusSide.Unknown;
+            personalized = preferences.GetBoolean("personalized", false);
+        }
+
+        internal static void Decide(ConsentStatusSide newStatus, bool newPersonalized)
+        {
+            status = newStatus;
+            personalized = newPersonalized;
+            Preferences().Edit().PutString("status", newStatus.Name).PutBoolean("personalized", newPersonalized).Apply();
+        }
 
         [Register("getStatus", "()Lcom/galvono/consent/ConsentStatus;", "")]
         public static ConsentStatusSide GetStatus() => Status;
@@ -104,7 +131,7 @@ namespace JavaSide.Consent
         static void UpdateStatus()
         {
             if (Status == ConsentStatusSide.Unknown)
-                Status = ConsentStatusSide.Required;
+                Decide(ConsentStatusSide.Required, false);
         }
 
         [Register("requestConsentInfoUpdate", "(Lcom/galvono/consent/ConsentUpdateRequestParameters;Lcom/galvono/consent/ConsentInfoUpdateCallback;)V", "")]
@@ -142,10 +169,6 @@ namespace JavaSide.Consent
         public static bool CanShowAds() => Status == ConsentStatusSide.Obtained || Status == ConsentStatusSide.NotRequired;
 
         [Register("revoke", "(Landroid/content/Context;)V", "")]
-        public static void Revoke(object context)
-        {
-            Status = ConsentStatusSide.Unknown;
-            Personalized = false;
-        }
+        public static void Revoke(object context) => Decide(ConsentStatusSide.Unknown, false);
     }
 }
