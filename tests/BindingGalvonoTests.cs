@@ -24,6 +24,7 @@ namespace CubeXNA.Tests
         {
             var callback = new Recorder();
             Galvono.Initialize(null, "", Galvono.Interstitial, callback);
+            Assert.Equal(new[] { "initialized" }, callback.Events);
             Assert.Single(callback.Errors);
             Assert.False(Galvono.IsInitialized(Galvono.Interstitial));
         }

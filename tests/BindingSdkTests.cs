@@ -33,11 +33,11 @@ namespace CubeXNA.Tests
             var listener = new Recorder();
             ConsentManager.RequestConsentInfoUpdate(new ConsentUpdateRequestParameters(null, "app-key"), listener);
             ConsentManager.Load(null, listener, listener);
+            Device.RunPending();
             listener.Form.Show(null, listener);
             Assert.Contains("Do you agree?", Device.LastShown);
             Device.Answer("maybe");
             Device.Answer("agree");
-            Assert.True(listener.Dismissed.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(new[] { "updated", "form loaded", "dismissed" }, listener.Events);
             Assert.Same(ConsentStatus.Obtained, ConsentManager.Status);
             Assert.True(ConsentManager.CanShowAds());
@@ -52,6 +52,7 @@ namespace CubeXNA.Tests
             var listener = new Recorder();
             ConsentManager.LoadAndShowConsentFormIfRequired(null, listener);
             Device.Answer("disagree");
+            Device.RunPending();
             ConsentManager.LoadAndShowConsentFormIfRequired(null, listener);
             Assert.Equal(new[] { "dismissed", "dismissed" }, listener.Events);
             Assert.Same(ConsentStatus.Obtained, ConsentManager.Status);

@@ -21,13 +21,18 @@ namespace CubeXNA.Tests
     class Recorder : Java.Lang.Object, IInterstitialCallbacks, IRewardedVideoCallbacks, IBannerCallbacks, IApdInitializationCallback,
         ISuperADPayListener, IConsentInfoUpdateCallback, IOnConsentFormLoadSuccessListener, IOnConsentFormLoadFailureListener, IOnConsentFormDismissedListener
     {
-        public readonly List<string> Events = new List<string>();
+        readonly List<string> events = new List<string>();
         public IList<ApdInitializationError> Errors;
         public ConsentInformation Information;
         public IConsentForm Form;
-        public readonly System.Threading.ManualResetEventSlim Dismissed = new System.Threading.ManualResetEventSlim();
 
-        void Add(string e) { lock (Events) Events.Add(e); }
+        // What it heard, once the callbacks posted to the UI thread have run (they queue while a game exists).
+        public List<string> Events
+        {
+            get { Android.App.Device.RunPending(); return events; }
+        }
+
+        void Add(string e) => events.Add(e);
 
         public void OnInterstitialClicked() => Add("clicked");
         public void OnInterstitialClosed() => Add("closed");
@@ -53,6 +58,6 @@ namespace CubeXNA.Tests
         public void OnFailedToUpdateConsentInfo(ConsentManagerError p0) => Add("update failed");
         public void OnConsentFormLoadSuccess(IConsentForm p0) { Form = p0; Add("form loaded"); }
         public void OnConsentFormLoadFailure(ConsentManagerError p0) => Add("form failed");
-        public void OnConsentFormDismissed(ConsentManagerError p0) { Add(p0 == null ? "dismissed" : "dismissed with error"); Dismissed.Set(); }
+        public void OnConsentFormDismissed(ConsentManagerError p0) { Add(p0 == null ? "dismissed" : "dismissed with error"); }
     }
 }
