@@ -1,8 +1,20 @@
-// The launcher: starts the app as Android does (written by the device issue).
+// The launcher: does the device's part in starting the app, as Android does. It finds the app's [Application]
+// class and its [Activity(MainLauncher = true)] activity by reflection, creates them and calls their OnCreate
+// (Device.StartApp), and serves the UI thread (the game's loop) and the console's answers until the game
+// window closes.
+using System.Reflection;
+using Android.App;
+
 namespace Launcher
 {
     public static class Program
     {
-        public static int Main(string[] args) => 0;
+        public static int Main(string[] args)
+        {
+            Device.AppAssembly = Assembly.Load("CubeXNA");
+            Device.StartConsole();
+            Device.StartApp();
+            return 0;
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for MonoGame's Android layer: AndroidGameActivity (the activity a game runs in), the static
 // Game.Activity (a C# 14 extension property on Game) and GraphicsDevice.IsUintElementsAvailable.
 using System;
+using System.Runtime.CompilerServices;
 using Android.OS;
 using Microsoft.Xna.Framework.Graphics;
 
@@ -11,9 +12,12 @@ namespace Microsoft.Xna.Framework
         public event EventHandler Paused;
         public event EventHandler Resumed;
 
+        // The thread that creates the game's activity is the game's UI thread (MonoGame's Threading takes the
+        // thread that first uses it).
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            RuntimeHelpers.RunClassConstructor(typeof(Game).Assembly.GetType("Microsoft.Xna.Framework.Threading").TypeHandle);
             Game.Activity = this;
         }
 
@@ -54,8 +58,10 @@ namespace Microsoft.Xna.Framework
 
         extension(GraphicsDevice device)
         {
-            // Whether index buffers may hold 32-bit indices: the HiDef profile takes them, Reach does not.
-            public bool IsUintElementsAvailable => device.GraphicsProfile == GraphicsProfile.HiDef;
+            // Whether index buffers may hold 32-bit indices: where the device is HiDef or its adapter can be
+            // (MonoGame DesktopGL then takes them under either profile).
+            public bool IsUintElementsAvailable =>
+                device.GraphicsProfile == GraphicsProfile.HiDef || device.Adapter.IsProfileSupported(GraphicsProfile.HiDef);
         }
     }
 }

@@ -83,13 +83,14 @@ namespace Android.App
             var activity = (Activity)Create(main);
             activity.Intent = new Intent(Application.Context, main).SetAction(Intent.ActionMain);
             Push(activity);
+            int below = Screens.Count;
 
             int resumed = 0;
             bool gameSeen = false;
             void Resume()
             {
                 if (Interlocked.Exchange(ref resumed, 1) == 0)
-                    Show(activity);
+                    Show(activity, below);
             }
             var watcher = new Thread(() =>
             {
@@ -124,11 +125,15 @@ namespace Android.App
                 activities.Add(activity);
         }
 
-        private static void Show(Activity activity)
+        // The activity's screen goes below the dialogs it opened while it was created.
+        private static void Show(Activity activity, int index)
         {
             activity.Perform("start");
             activity.Perform("resume");
-            Open(new ActivityScreen(activity));
+            var screen = new ActivityScreen(activity);
+            lock (screens)
+                screens.Insert(Math.Min(index, screens.Count), screen);
+            Print(Top == screen ? screen.Text() : screen.Text() + "\n(on top of it) " + FirstLine(Top.Text()));
             activity.OnAttachedToWindow();
             activity.OnWindowFocusChanged(true);
         }
@@ -170,8 +175,9 @@ namespace Android.App
             Activity below = Activities.LastOrDefault();
             below?.Perform("pause");
             Push(activity);
+            int index = Screens.Count;
             activity.Perform("create");
-            Show(activity);
+            Show(activity, index);
             below?.OnWindowFocusChanged(false);
             below?.Perform("stop");
         }
@@ -292,10 +298,10 @@ namespace Android.App
             public string Text()
             {
                 var sb = new StringBuilder("[activity] " + Activity.Title + "\n");
-                if (Activity.Window.Content == null)
-                    sb.Append("  (the game window)\n");
-                else
+                if (Activity.Window.Content != null)
                     Activity.Window.Content.Describe(sb, "  ");
+                else if (UiThread.GameRunning)
+                    sb.Append("  (the game window)\n");
                 sb.Append("  [back]");
                 if (Activity.GetType().GetCustomAttribute<ActivityAttribute>()?.ParentActivity != null)
                     sb.Append(" [home]");
