@@ -65,6 +65,14 @@ namespace Java.Lang
             return (T)JavaVm.GetPeer(handle, transfer, typeof(T));
         }
 
+        // A peer of a Java object answers that object's toString().
+        public override string ToString()
+        {
+            if (ownJavaObject || handle == IntPtr.Zero)
+                return base.ToString();
+            return (string)JavaVm.Call(JavaVm.Deref(handle), "toString", "()Ljava/lang/String;");
+        }
+
         public void Dispose()
         {
             Dispose(true);
