@@ -285,9 +285,10 @@ namespace Java.Interop
             if (target is string)
                 yield return "java/lang/String";
             if (target is IList && !(target is Array))
+            {
                 yield return "java/util/ArrayList";
-            if (target is IList && !(target is Array))
                 yield return "java/util/List";
+            }
             if (target is IJavaObject)
             {
                 var type = target.GetType();
