@@ -40,7 +40,9 @@ namespace CubeXNA.Tests
             Galvono.Cache(null, Galvono.Interstitial);
             Assert.True(Galvono.IsLoaded(Galvono.Interstitial));
             Assert.True(Galvono.CanShow(Galvono.Interstitial, "Win"));
+            Galvono.SetTesting(true);
             Assert.True(Galvono.Show(null, Galvono.Interstitial, "Win"));
+            Assert.Equal("[Galvono] interstitial ad shown, placement 'Win' (test ad)", Android.App.Device.LastShown);
             Assert.Equal(new[] { "loaded False", "shown", "closed" }, callbacks.Events);
             Assert.False(Galvono.IsLoaded(Galvono.Interstitial));
             Assert.False(Galvono.Show(null, Galvono.Interstitial, "Win"));

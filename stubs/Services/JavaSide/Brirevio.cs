@@ -2,6 +2,7 @@
 // ad calls that print their ad and report to the SuperADPayListener, pause and resume, and tagged log lines.
 using System;
 using System.Collections.Generic;
+using Android.App;
 using Android.Runtime;
 using Java.Interop;
 
@@ -29,20 +30,20 @@ namespace JavaSide.Brirevio
         }
 
         [Register("interstitialAds", "(Landroid/app/Activity;)V", "")]
-        public void InterstitialAds(object activity) => Run(() => Console.WriteLine("[Brirevio] interstitial ad shown"));
+        public void InterstitialAds(object activity) => Run(() => Device.Print("[Brirevio] interstitial ad shown"));
 
         [Register("Insvideo", "(Landroid/app/Activity;)V", "")]
-        public void Insvideo(object activity) => Run(() => Console.WriteLine("[Brirevio] interstitial video ad shown"));
+        public void Insvideo(object activity) => Run(() => Device.Print("[Brirevio] interstitial video ad shown"));
 
         [Register("BannerAds", "(Landroid/app/Activity;)V", "")]
-        public void BannerAds(object activity) => Run(() => Console.WriteLine("[Brirevio] banner ad shown"));
+        public void BannerAds(object activity) => Run(() => Device.Print("[Brirevio] banner ad shown"));
 
         // A video loads, shows, and when it has played the listener hears the reward callback.
         [Register("videoAds", "(Landroid/app/Activity;)V", "")]
         public void VideoAds(object activity) => Run(() =>
         {
             Sdk.Report(listener, "VideoAdsLoadSuccess", "()V");
-            Console.WriteLine("[Brirevio] video ad shown");
+            Device.Print("[Brirevio] video ad shown");
             Sdk.Report(listener, "VideoAdsCallBack", "()V");
         });
 

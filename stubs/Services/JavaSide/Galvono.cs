@@ -3,6 +3,7 @@
 // callbacks set for that ad type, in the order an ad network reports them.
 using System;
 using System.Collections.Generic;
+using Android.App;
 using Android.Runtime;
 using Java.Interop;
 
@@ -113,7 +114,7 @@ namespace JavaSide.Galvono
             {
                 if ((Normalize(adTypes) & type) == 0 || !CanShow(type, placementName))
                     continue;
-                Console.WriteLine($"[Galvono] {Name(type)} ad shown, placement '{placementName}'{(testing ? " (test ad)" : "")}{(userId != null ? ", user " + userId : "")}");
+                Device.Print($"[Galvono] {Name(type)} ad shown, placement '{placementName}'{(testing ? " (test ad)" : "")}{(userId != null ? ", user " + userId : "")}");
                 if (type == Banner)
                 {
                     shownBanner = Banner;
@@ -142,7 +143,7 @@ namespace JavaSide.Galvono
             if ((Normalize(adTypes) & shownBanner) == 0)
                 return;
             shownBanner = 0;
-            Console.WriteLine("[Galvono] banner hidden");
+            Device.Print("[Galvono] banner hidden");
         }
 
         // The person taps the ad on screen (the console has no finger; a test or the launcher calls this).
