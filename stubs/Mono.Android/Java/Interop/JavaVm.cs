@@ -432,12 +432,15 @@ namespace Java.Interop
 
         public static void SetField(object target, string name, object value) => WriteField(FindField(target.GetType(), name), target, value);
 
+        // The first call into Java starts the VM when nobody has (as the Android runtime is always up).
         static Type SideType(string className)
         {
+            if (!started)
+                Start();
             lock (sync)
                 if (classes.TryGetValue(className, out var cls) && cls.SideType != null)
                     return cls.SideType;
-            throw new TypeLoadException($"java.lang.NoClassDefFoundError: {className} (no Java side registered; is JavaVm.Start() called?)");
+            throw new TypeLoadException($"java.lang.NoClassDefFoundError: {className} (no Java side registered)");
         }
 
         static object ReadField(MemberInfo field, object target) => field is FieldInfo f ? f.GetValue(target) : ((PropertyInfo)field).GetValue(target);
