@@ -1,6 +1,6 @@
 // The launcher: does the device's part in starting the app, as Android does. It finds the app's [Application]
 // class and its [Activity(MainLauncher = true)] activity by reflection, creates them and calls their OnCreate
-// (Device.StartApp), and serves the UI thread (the game's loop) and the console's answers until the game
+// (Device.StartApp) after the Java VM stand-in has loaded the binding assemblies (JavaVm.Start), and serves the UI thread (the game's loop) and the console's answers until the game
 // window closes.
 using System.Reflection;
 using Android.App;
@@ -12,6 +12,7 @@ namespace Launcher
         public static int Main(string[] args)
         {
             Device.AppAssembly = Assembly.Load("CubeXNA");
+            Java.Interop.JavaVm.Start();
             Device.StartConsole();
             Device.StartApp();
             return 0;

@@ -1,6 +1,7 @@
 // Stand-in for TexturePackerLoader: a texture atlas and its sprite list, written from the game's calls.
-// SpriteSheetLoader.Load("atlas.png") reads Content/atlas.png and its sprite list Content/atlas.txt, one sprite
-// a line: name;x;y;width;height[;pivotX;pivotY] (pivot as a fraction of the size, 0;0 = top left; '#' = comment).
+// SpriteSheetLoader.Load("atlas.png") reads Content/atlas.png (a plain PNG) and its sprite list Content/atlas.txt in
+// TexturePacker's text format, one sprite a line: name;rotated;x;y;width;height;originalWidth;originalHeight;pivotX;pivotY
+// (pivot as a fraction of the size, 0;0 = top left; '#' starts a comment).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -65,14 +66,14 @@ namespace TexturePackerLoader
                     if (line.Length == 0 || line.StartsWith("#"))
                         continue;
                     string[] cols = line.Split(';');
-                    if (cols.Length != 5 && cols.Length != 7)
-                        throw new InvalidDataException("Sprite list line is not name;x;y;width;height[;pivotX;pivotY]: " + line);
+                    if (cols.Length != 10)
+                        throw new InvalidDataException("Sprite list line is not name;rotated;x;y;width;height;originalWidth;originalHeight;pivotX;pivotY: " + line);
+                    if (cols[1] != "0")
+                        throw new NotSupportedException("Sprite " + cols[0] + " is rotated in the atlas");
                     int Int(int i) => int.Parse(cols[i], CultureInfo.InvariantCulture);
-                    var source = new Rectangle(Int(1), Int(2), Int(3), Int(4));
-                    var size = new Vector2(source.Width, source.Height);
-                    Vector2 pivot = cols.Length == 7
-                        ? new Vector2(float.Parse(cols[5], CultureInfo.InvariantCulture), float.Parse(cols[6], CultureInfo.InvariantCulture))
-                        : Vector2.Zero;
+                    var source = new Rectangle(Int(2), Int(3), Int(4), Int(5));
+                    var size = new Vector2(Int(6), Int(7));
+                    var pivot = new Vector2(float.Parse(cols[8], CultureInfo.InvariantCulture), float.Parse(cols[9], CultureInfo.InvariantCulture));
                     sheet.Add(cols[0], new SpriteFrame(texture, source, size, pivot * size));
                 }
             }
