@@ -25,11 +25,11 @@ namespace CubeXNA
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
-			SetContentView(Resource.Layout.layout_single_expandable_list_view);
+			SetContentView(Resource.Layout.LBLayout);
 
-			Title = Activity1.me.Resources.GetString(Resource.String.game_center);
+			Title = Activity1.me.Resources.GetString(Resource.String.best_time);
 
-			table = (ExpandableListView) FindViewById(Resource.Id.list_view);
+			table = (ExpandableListView) FindViewById(Resource.Id.listView);
 			var prefs = PreferenceManager.GetDefaultSharedPreferences(Activity1.me);
 			List<List<TableItem>> items = new List<List<TableItem>>();
 

@@ -184,15 +184,15 @@ namespace CubeXNA
             AlertDialog.Builder builder = Activity1.NewAlertDialogBuilder();
             List<string> puzzleNames = new List<string>
             {
-                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.cubes),
-                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.lolahedrons),
-                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.pyramids)
+                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.cube_plural),
+                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.dodecahedron_plural),
+                Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.pyramid_plural)
             };
             List<int> puzzleIcons = new List<int>
             {
-                Resource.Drawable.cubes,
-                Resource.Drawable.cubes4,
-                Resource.Drawable.cubes2
+                Resource.Drawable.cube,
+                Resource.Drawable.dodecahedron,
+                Resource.Drawable.pyramid
             };
             if (Activity1.IsGooglePlayServicesAvailable())
             {
@@ -201,12 +201,12 @@ namespace CubeXNA
                 puzzleIcons.Add(Activity1.me.Resources.GetIdentifier(trIcon, "drawable", Activity1.me.PackageName));
                 puzzleNames.Add(troubleName);
             }
-            PuzzleAdapter adapter = new PuzzleAdapter(Microsoft.Xna.Framework.Game.Activity, Resource.Layout.puzzle_list, Android.Resource.Id.Text1, Resource.Id.icon, puzzleNames, puzzleIcons);
+            PuzzleAdapter adapter = new PuzzleAdapter(Microsoft.Xna.Framework.Game.Activity, Resource.Layout.SelectPuzzleItem, Android.Resource.Id.Text1, Resource.Id.icon, puzzleNames, puzzleIcons);
             builder.SetAdapter(adapter, PuzzleListClicked);
             builder.SetNegativeButton(Resource.String.cancel, (object s, DialogClickEventArgs e) => {
                 Unpause();
             });
-            builder.SetTitle(Resource.String.chooseButton);
+            builder.SetTitle(Resource.String.select_puzzle);
             AlertDialog dialog = builder.Create();
             dialog.SetOnDismissListener(new PuzzleSelectFlowListener((object s, EventArgs e) => {
                 if (newPuzzleType == PuzzleType.None)
@@ -253,7 +253,7 @@ namespace CubeXNA
                     listClickedAndroidHandler = SecretSizeListClicked;
                     if (base.GraphicsDevice.IsUintElementsAvailable)
                     {
-                        builder.SetNeutralButton(Resource.String.moreSizes, (object s, DialogClickEventArgs e) => {
+                        builder.SetNeutralButton(Resource.String.more, (object s, DialogClickEventArgs e) => {
                             moreButtonPressed = true;
                             ShowSizesSelectMenu(9);
                         });
@@ -266,7 +266,7 @@ namespace CubeXNA
                     listClickedAndroidHandler = SizeListClicked;
                     if (base.GraphicsDevice.IsUintElementsAvailable)
                     {
-                        builder.SetNeutralButton(Resource.String.moreSizes, (object s, DialogClickEventArgs e) => {
+                        builder.SetNeutralButton(Resource.String.more, (object s, DialogClickEventArgs e) => {
                             moreButtonPressed = true;
                             ShowSizesSelectMenu(9);
                         });
@@ -291,7 +291,7 @@ namespace CubeXNA
             builder.SetNegativeButton(Resource.String.cancel, (object s, DialogClickEventArgs e) => {
                 Unpause();
             });
-            builder.SetTitle(Resource.String.chooseSize);
+            builder.SetTitle(Resource.String.select_size);
             AlertDialog dialog = builder.Create();
             dialog.SetOnDismissListener(new PuzzleSelectFlowListener((object s, EventArgs e) => {
                 if (!moreButtonPressed && newPuzzleSize < 1)
@@ -795,10 +795,10 @@ namespace CubeXNA
             builder.SetPositiveButton("OK", ShowVideoButtonPressedAndroid);
             if (Activity1.GetUnlockTime(newPuzzleType) > 0 ||
                 rewardedVideoCancelCount > 0)
-                builder.SetNeutralButton(Resource.String.withoutAdsPurchase, RemoveAdsButtonPressedAndroid);
-            builder.SetTitle(Resource.String.sizeUnavailableTitle);
+                builder.SetNeutralButton(Resource.String.remove_ads, RemoveAdsButtonPressedAndroid);
+            builder.SetTitle(Resource.String.locked_title);
             int puzzlesNameId = Microsoft.Xna.Framework.Game.Activity.Resources.GetIdentifier(textId, "string", Activity1.me.PackageName);
-            builder.SetMessage(String.Format(Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.sizeUnavailableMessage), Microsoft.Xna.Framework.Game.Activity.Resources.GetString(puzzlesNameId)));
+            builder.SetMessage(String.Format(Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.locked_msg), Microsoft.Xna.Framework.Game.Activity.Resources.GetString(puzzlesNameId)));
             AlertDialog dialog = builder.Create();
             dialog.SetOnDismissListener(new PuzzleSelectFlowListener((object sender, EventArgs e) => {
                 puzzleSelectFlowContinues = false;
@@ -872,9 +872,9 @@ namespace CubeXNA
                 AlertDialog.Builder builder = Activity1.NewAlertDialogBuilder();
 				builder.SetPositiveButton("OK", CancelButtonPressedAndroid);
 				if (rewardedVideoCancelCount > 0)
-					builder.SetNeutralButton(Resource.String.withoutAdsPurchase, RemoveAdsButtonPressedAndroid);
-				builder.SetTitle(Resource.String.adNotLoadedTitle);
-				builder.SetMessage(Resource.String.adNotLoadedMessage);
+					builder.SetNeutralButton(Resource.String.remove_ads, RemoveAdsButtonPressedAndroid);
+				builder.SetTitle(Resource.String.video_error_title);
+				builder.SetMessage(Resource.String.video_error_msg);
                 AlertDialog dialog = builder.Create();
                 dialog.SetOnDismissListener(bbl);
 				dialog.Show();
@@ -1458,7 +1458,7 @@ namespace CubeXNA
                 builder.SetItems(new string[]
                 {
                     Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.achievements),
-                    Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.leaderboard)
+                    Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.leaderboards)
                 }, (object s, DialogClickEventArgs args) => {
                     if (args.Which == 0)
                         Activity1.showAchievements();

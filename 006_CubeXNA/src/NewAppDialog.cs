@@ -41,8 +41,8 @@ namespace CubeXNA
             string shortTitle = string.Format("new app available", title);
             builder.SetTitle(Resource.String.app_name);
             builder.SetMessage(shortTitle);
-            builder.SetPositiveButton(Resource.String.reviewYes, handlerYesButton);
-            builder.SetNegativeButton(Resource.String.reviewNo, handlerNoButton);
+            builder.SetPositiveButton(Resource.String.yes, handlerYesButton);
+            builder.SetNegativeButton(Resource.String.no, handlerNoButton);
             builder.SetOnKeyListener(bbl);
             builder.Show();
         }

@@ -393,8 +393,8 @@ namespace CubeXNA
 				var uri = RingtoneManager.GetDefaultUri(RingtoneType.Notification);
 				
 				var builder = new NotificationCompat.Builder(context, "default_channel")
-												.SetSmallIcon(Resource.Drawable.notification)
-												.SetLargeIcon(BitmapFactory.DecodeResource(Application.Context.Resources, Resource.Drawable.notification_large))
+												.SetSmallIcon(Resource.Drawable.ic_notification)
+												.SetLargeIcon(BitmapFactory.DecodeResource(Application.Context.Resources, Resource.Drawable.ic_large))
 												.SetContentTitle(title)
 												.SetContentText(message)
 												.SetSound(uri)

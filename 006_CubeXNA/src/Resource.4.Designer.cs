@@ -187,7 +187,7 @@ namespace CubeXNA {
             }
         }
         
-        public class Layout {
+        public partial class Layout {
             
             // aapt resource value: 0x7f0d0000
             public const int abc_action_bar_title_item = 2131558400;

@@ -52,12 +52,12 @@ namespace CubeXNA
         {
             Game.SendEvent("like", "yes", askReviewCount.ToString(), 1);
             AlertDialog.Builder builder = Activity1.NewAlertDialogBuilder();
-            builder.SetPositiveButton(Resource.String.reviewRateIt, handlerRateButton);
-            builder.SetNeutralButton(Resource.String.reviewMaybeLater, handlerLaterButton);
-            builder.SetNegativeButton(Resource.String.reviewNoThanks, handlerCancelButton);
+            builder.SetPositiveButton(Resource.String.rate, handlerRateButton);
+            builder.SetNeutralButton(Resource.String.rate_later, handlerLaterButton);
+            builder.SetNegativeButton(Resource.String.rate_cancel, handlerCancelButton);
             AlertDialog alert = builder.Create();
             alert.SetTitle(Resource.String.app_name);
-            alert.SetMessage(Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.reviewBody));
+            alert.SetMessage(Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.rate_message));
             alert.SetOnDismissListener(dismissListener);
             alert.Show();
             
@@ -145,8 +145,8 @@ namespace CubeXNA
             else
             {
                 AlertDialog.Builder builder = Activity1.NewAlertDialogBuilder();
-                builder.SetPositiveButton(Resource.String.reviewYes, handlerYesButton);
-                builder.SetNegativeButton(Resource.String.reviewNo, handlerNoButton);
+                builder.SetPositiveButton(Resource.String.yes, handlerYesButton);
+                builder.SetNegativeButton(Resource.String.no, handlerNoButton);
                 AlertDialog alert = builder.Create();
                 alert.SetTitle(Resource.String.app_name);
                 alert.SetMessage(Microsoft.Xna.Framework.Game.Activity.Resources.GetString(Resource.String.reviewText));

@@ -91,7 +91,7 @@ namespace CubeXNA
 		
 		public Settings(Game1 g) : base(g)
 		{
-			settingsDialogBuilder = CreateSettingsAlertDialog(Resource.String.game_settings);
+			settingsDialogBuilder = CreateSettingsAlertDialog(Resource.String.settings);
 			items = new List<string>();
 			id = 0;
 		}
@@ -136,7 +136,7 @@ namespace CubeXNA
                 Resource.Id.off
 			};
 			
-			ShowSubMenu(Resource.String.timer, Resource.Layout.timer_mode, modesIDs, currentMode, handler);
+			ShowSubMenu(Resource.String.timer, Resource.Layout.TimerDialog, modesIDs, currentMode, handler);
 		}
 		
 		protected override void OnControls(int currentMode, EventHandler<int> handler)
@@ -146,7 +146,7 @@ namespace CubeXNA
 				Resource.Id.camera_orientation,				
 			};
 			
-			ShowSubMenu(Resource.String.controls, Resource.Layout.controls, modesIDs, currentMode, handler);
+			ShowSubMenu(Resource.String.controls, Resource.Layout.ControlsDialog, modesIDs, currentMode, handler);
 		}
 		
 		protected override void OnNightMode(EventHandler<int> handler)
@@ -163,7 +163,7 @@ namespace CubeXNA
 				Resource.Id.auto
 			};
 			
-			ShowSubMenu(Resource.String.night_mode, Resource.Layout.night_mode, modesIDs, Activity1.me.selectedTheme, handler);
+			ShowSubMenu(Resource.String.night_mode, Resource.Layout.NightModeDialog, modesIDs, Activity1.me.selectedTheme, handler);
 		}
 		
 		private void ShowSubMenu(int titleID, int layout, int [] modesIDs, int current, EventHandler<int> handler)
