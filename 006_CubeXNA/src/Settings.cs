@@ -5,7 +5,6 @@ using Android.App;
 using Android.Content;
 using Android.Net;
 using Microsoft.Xna.Framework;
-using Cuber.Chinese;
 using Android.Preferences;
 using AndroidX.AppCompat.App;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
