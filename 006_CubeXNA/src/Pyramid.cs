@@ -48,7 +48,7 @@ namespace CubeXNA
             turnSteps = 3;
             turnSign = new[] { 1, 1, 1, 1 };
             faceColors = new[] { new Color(255, 213, 0), new Color(0, 155, 72), new Color(183, 18, 52), new Color(0, 70, 173) };
-            cameraStartPoint = new Vector3(-1.6f, 1.2f, 0f);
+            cameraStartPoint = new Vector3(-0.6f, 1.2f, 0f);
         }
     }
 }
