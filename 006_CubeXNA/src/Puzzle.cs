@@ -28,7 +28,7 @@ namespace CubeXNA
         [JsonProperty] public bool sound = true;
         [JsonProperty] public bool NoAds;
         /// <summary>Solved puzzles, one entry (int)type * 100 + size each.</summary>
-        [JsonProperty] public List<int> solved = new List<int>();
+        [JsonProperty] List<int> solved = new List<int>();
         /// <summary>Colour index of every sticker, written by generateColorArray for saving.</summary>
         [JsonProperty] public byte[] colorArray;
 
@@ -318,6 +318,11 @@ namespace CubeXNA
             return true;
         }
 
+        static TurnStr Inverse(TurnStr turn)
+        {
+            return new TurnStr(turn.axis, turn.layer, !turn.direction);
+        }
+
         int Sign(TurnStr turn)
         {
             return turn.direction ? turnSign[turn.axis] : -turnSign[turn.axis];
@@ -351,7 +356,7 @@ namespace CubeXNA
         public void Undo()
         {
             if (history.Count > 0)
-                StartRotate(history[history.Count - 1].Inverse());
+                StartRotate(Inverse(history[history.Count - 1]));
         }
 
         public void UndoMoveDone()

@@ -16,10 +16,5 @@ namespace CubeXNA
             this.layer = layer;
             this.direction = direction;
         }
-
-        public TurnStr Inverse()
-        {
-            return new TurnStr(axis, layer, !direction);
-        }
     }
 }
