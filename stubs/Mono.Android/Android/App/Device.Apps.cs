@@ -61,7 +61,7 @@ namespace Android.App
         // The app's name as the manifest gives it.
         public static string AppLabel => AppManifest.Label;
 
-        internal static string LabelOf(Type activity) => activity.GetCustomAttribute<ActivityAttribute>()?.Label ?? activity.Name;
+        internal static string LabelOf(Type activity) => Android.Content.Res.ResourceTable.Text(activity.GetCustomAttribute<ActivityAttribute>()?.Label) ?? activity.Name;
 
         private static object Create(Type type)
         {
