@@ -210,6 +210,23 @@ namespace Android.App
             UiThread.Post(() => ((BroadcastReceiver)Create(intent.Component)).OnReceive(context, intent));
         }
 
+        // A device as after a reboot with a fresh app (for tests): nothing open, nothing printed, no alarms or
+        // notifications, SharedPreferences and granted permissions read again from their files.
+        public static void Reset()
+        {
+            lock (screens)
+                screens.Clear();
+            lock (activities)
+                activities.Clear();
+            lock (Shown)
+                Shown.Clear();
+            foreach (Alarm a in Alarms)
+                AlarmManager.Instance.Cancel(a.Operation);
+            NotificationManager.Instance.Active.Clear();
+            SharedPreferences.Forget();
+            granted = null;
+        }
+
         // Fires the alarms due by the given time (a test's way to let time pass).
         public static void FireDueAlarms(DateTime now)
         {

@@ -72,6 +72,13 @@ namespace Android.Content
             }
         }
 
+        // Drops the loaded preferences, so the next use reads the files again.
+        internal static void Forget()
+        {
+            lock (open)
+                open.Clear();
+        }
+
         public IDictionary<string, object> All
         {
             get { lock (values) return new Dictionary<string, object>(values); }
