@@ -111,6 +111,12 @@ namespace Android.App
             Resume();
             if (gameSeen)
             {
+                // The game window closed: the activity leaves the screen, then the app's process ends.
+                if (!activity.IsFinishing)
+                {
+                    activity.Perform("pause");
+                    activity.Perform("stop");
+                }
                 lock (activities)
                     activities.Clear();
                 return;
