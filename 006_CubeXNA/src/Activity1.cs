@@ -80,6 +80,9 @@ namespace CubeXNA
             Window.DecorView.SetOnApplyWindowInsetsListener(new InsetsListener());
 
             game = new Game1();
+            // A window of the display's size stands in for the phone's full screen (under Xvfb no window
+            // manager honours a fullscreen request).
+            game.graphics.IsFullScreen = false;
             ApplyTheme(true);
 
             if (firstLaunch)
