@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 using Android.App;
 
@@ -122,7 +124,8 @@ namespace Android.Content
                     root.Add(e);
                 }
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            new XDocument(root).Save(path);
+            using (XmlWriter w = XmlWriter.Create(path, new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) }))
+                new XDocument(new XDeclaration("1.0", "utf-8", "yes"), root).Save(w);
         }
 
         private sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
