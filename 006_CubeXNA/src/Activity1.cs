@@ -326,7 +326,7 @@ namespace CubeXNA
         }
 
         /// <summary>
-        /// The banner is on the screen: the game moves its buttons by its height.
+        /// The banner is on the screen (or its size is known): the game moves its buttons by its height.
         /// </summary>
         public static void AdLoaded()
         {
@@ -411,7 +411,12 @@ namespace CubeXNA
             }
 
             public void OnBannerFailedToLoad() { }
-            public void OnBannerShown() { }
+
+            public void OnBannerShown()
+            {
+                AdLoaded();
+            }
+
             public void OnBannerClicked() { }
             public void OnBannerExpired() { }
         }
