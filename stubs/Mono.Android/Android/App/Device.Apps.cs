@@ -61,7 +61,7 @@ namespace Android.App
         // The app's name as the manifest gives it.
         public static string AppLabel => AppManifest.Label;
 
-        internal static string LabelOf(Type activity) => activity.GetCustomAttribute<ActivityAttribute>()?.Label ?? activity.Name;
+        internal static string LabelOf(Type activity) => Android.Content.Res.ResourceTable.Text(activity.GetCustomAttribute<ActivityAttribute>()?.Label) ?? activity.Name;
 
         private static object Create(Type type)
         {
@@ -111,6 +111,12 @@ namespace Android.App
             Resume();
             if (gameSeen)
             {
+                // The game window closed: the activity leaves the screen, then the app's process ends.
+                if (!activity.IsFinishing)
+                {
+                    activity.Perform("pause");
+                    activity.Perform("stop");
+                }
                 lock (activities)
                     activities.Clear();
                 return;
@@ -208,6 +214,23 @@ namespace Android.App
             if (intent.Component == null || !typeof(BroadcastReceiver).IsAssignableFrom(intent.Component))
                 return;
             UiThread.Post(() => ((BroadcastReceiver)Create(intent.Component)).OnReceive(context, intent));
+        }
+
+        // A device as after a reboot with a fresh app (for tests): nothing open, nothing printed, no alarms or
+        // notifications, SharedPreferences and granted permissions read again from their files.
+        public static void Reset()
+        {
+            lock (screens)
+                screens.Clear();
+            lock (activities)
+                activities.Clear();
+            lock (Shown)
+                Shown.Clear();
+            foreach (Alarm a in Alarms)
+                AlarmManager.Instance.Cancel(a.Operation);
+            NotificationManager.Instance.Active.Clear();
+            SharedPreferences.Forget();
+            granted = null;
         }
 
         // Fires the alarms due by the given time (a test's way to let time pass).

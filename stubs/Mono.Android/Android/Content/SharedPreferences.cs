@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 using Android.App;
 
@@ -72,6 +74,13 @@ namespace Android.Content
             }
         }
 
+        // Drops the loaded preferences, so the next use reads the files again.
+        internal static void Forget()
+        {
+            lock (open)
+                open.Clear();
+        }
+
         public IDictionary<string, object> All
         {
             get { lock (values) return new Dictionary<string, object>(values); }
@@ -115,7 +124,8 @@ namespace Android.Content
                     root.Add(e);
                 }
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            new XDocument(root).Save(path);
+            using (XmlWriter w = XmlWriter.Create(path, new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) }))
+                new XDocument(new XDeclaration("1.0", "utf-8", "yes"), root).Save(w);
         }
 
         private sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
