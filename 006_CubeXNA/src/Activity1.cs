@@ -74,6 +74,7 @@ namespace CubeXNA
         public void StartGame()
         {
             me = this;
+            firstLaunch = true;
             sdkVersion = Build.VERSION.SdkInt;
             selectedTheme = Helper.StorageGetInt(THEME_KEY, 2);
 
@@ -93,7 +94,7 @@ namespace CubeXNA
 
             BillingService.Instance.StartConnection(BillingSetupFinished);
             if (IsGooglePlayServicesAvailable())
-                GamesService.Instance.SignIn(signedIn => { });
+                GamesService.Instance.SignIn();
 
             ShowConsentForm();
         }
@@ -128,7 +129,7 @@ namespace CubeXNA
 
         #region First launch and age
         /// <summary>
-        /// Called by the game when a saved game was found: this is not the first launch.
+        /// Called by the game when a saved game was found: this is not the first launch (without a save it is).
         /// </summary>
         public static void SetNotFisrtLaunch()
         {

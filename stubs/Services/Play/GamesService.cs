@@ -20,10 +20,9 @@ namespace Services.Play
         public IReadOnlyDictionary<string, int> Steps => steps;
         public IReadOnlyDictionary<string, long> Scores => bestScores;
 
-        public void SignIn(Action<bool> onResult)
+        public void SignIn()
         {
             IsSignedIn = true;
-            UiThread.Post(() => onResult(true));
         }
 
         public void Unlock(string achievementId, Action<string> onUnlocked)
