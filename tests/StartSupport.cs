@@ -41,7 +41,7 @@ namespace CubeXNA.Tests
             for (int i = 0; i < 5 && Device.Top != null; i++)
             {
                 string top = Device.Top.Text();
-                if (top.Contains("How old are you?"))
+                if (top.Contains("wheel:"))
                 {
                     Answer("25");
                     Answer("OK");
