@@ -12,11 +12,10 @@ namespace CubeXNA.Tests
         [Fact]
         public void FirstStartSpinsASolvedCubeAndARestartBringsBackTheSave()
         {
-            string home;
+            string home = System.IO.Directory.CreateTempSubdirectory("cuber-").FullName;
             Color[,,,] cubelets;
-            using (var app = new StartedGame())
+            using (var app = new StartedGame(home))
             {
-                home = app.Home;
                 Assert.True(app.Puzzle is Cube && app.Puzzle.size == 3 && app.Puzzle.IsSolved());
                 Assert.True(app.Field<bool>("tutor") && !app.Field<bool>("playing"));
                 Assert.True(app.Field<Button>("newGameBigBtn").enabled);
@@ -37,6 +36,7 @@ namespace CubeXNA.Tests
                 Assert.Equal(cubelets, ((Cube)app.Puzzle).cubelets);
                 Assert.True(app.Field<bool>("playing"));
             }
+            System.IO.Directory.Delete(home, true);
         }
 
         [Fact]

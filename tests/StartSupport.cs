@@ -17,11 +17,13 @@ namespace CubeXNA.Tests
     sealed class StartedGame : IDisposable
     {
         public readonly string Home;
+        private readonly bool ownHome;
         public readonly Activity1 Activity;
         public readonly Game1 Game;
 
         public StartedGame(string home = null)
         {
+            ownHome = home == null;
             Home = home ?? Directory.CreateTempSubdirectory("cuber-").FullName;
             Environment.SetEnvironmentVariable("HOME", Home);
             // The app's files (saves, preferences) live in the user's documents folder.
@@ -123,6 +125,8 @@ namespace CubeXNA.Tests
                 Device.Close(screen);
             Game.Dispose();
             Device.RunPending();
+            if (ownHome)
+                Directory.Delete(Home, true);
         }
     }
 }
