@@ -11,6 +11,8 @@ namespace Launcher
     {
         public static int Main(string[] args)
         {
+            // A device always has the app's files folder; .NET finds MyDocuments only where ~/Documents exists.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "Documents"));
             Device.AppAssembly = Assembly.Load("CubeXNA");
             Java.Interop.JavaVm.Start();
             Device.StartConsole();
