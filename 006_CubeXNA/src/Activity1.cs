@@ -307,11 +307,12 @@ namespace CubeXNA
         }
 
         /// <summary>
-        /// The video could not be shown: the game offers the "ad not loaded" dialog.
+        /// The video could not be shown: the game takes touches again and offers the "ad not loaded" dialog.
         /// </summary>
         public static void FailedToShowRewardedVideo()
         {
             RewardedVideoResult = new KeyValuePair<bool, bool>(false, false);
+            AdManager.rewardedVideoStarted = false;
             game.RewardedVideoFinishedFlag = true;
         }
 
@@ -394,11 +395,13 @@ namespace CubeXNA
             }
 
             /// <summary>
-            /// The video is over: the size opens; closed before its end, it opens with an interstitial.
+            /// The video is over and the game takes touches again: the size opens; closed before its end, it
+            /// opens with an interstitial.
             /// </summary>
             public void OnRewardedVideoClosed(bool finished)
             {
                 RewardedVideoResult = new KeyValuePair<bool, bool>(true, !(finished || rewardedVideoFinished));
+                AdManager.rewardedVideoStarted = false;
                 game.RewardedVideoFinishedFlag = true;
             }
 
@@ -411,7 +414,13 @@ namespace CubeXNA
             }
 
             public void OnBannerFailedToLoad() { }
-            public void OnBannerShown() { }
+
+            /// <summary>A banner loaded before it was shown moves the buttons once it shows.</summary>
+            public void OnBannerShown()
+            {
+                AdLoaded();
+            }
+
             public void OnBannerClicked() { }
             public void OnBannerExpired() { }
         }

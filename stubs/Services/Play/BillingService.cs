@@ -37,6 +37,13 @@ namespace Services.Play
                 paid.Add(productId);
         }
 
+        /// <summary>For tests only: the store forgets every payment (a new account).</summary>
+        public void ForgetPurchases()
+        {
+            lock (paid)
+                paid.Clear();
+        }
+
         public void StartConnection(Action<bool> onSetupFinished)
         {
             IsReady = true;

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Com.Galvono.Consent;
+using JavaSide.Galvono;
+using Microsoft.Xna.Framework;
+using Services.Play;
+
+namespace CubeXNA.Tests
+{
+    // The game started as the launcher starts it (Application1, then Activity1's OnCreate work), in a fresh app
+    // process on a device whose data folder is new (or kept, for a restart); the test steps its frames itself.
+    sealed class AdsApp : IDisposable
+    {
+        const BindingFlags Statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        static string dataDir;
+
+        public readonly Activity1 Activity;
+        public Game1 Game => Activity1.game;
+
+        AdsApp()
+        {
+            Java.Interop.JavaVm.Start();
+            Device.AppAssembly = typeof(Activity1).Assembly;
+            Device.Quiet = true;
+            // This thread is the app's UI thread (as the Android runtime makes the activity's thread MonoGame's).
+            typeof(Game).Assembly.GetType("Microsoft.Xna.Framework.Threading").GetField("_mainThreadId", Statics)
+                .SetValue(null, Environment.CurrentManagedThreadId);
+            Activator.CreateInstance(typeof(Application1), IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            Activity = new Activity1();
+            Microsoft.Xna.Framework.Game.Activity = Activity;
+            Activity.StartGame();
+            Frames(3);
+        }
+
+        // A new app process: the app's and the SDK stand-ins' static state as a process starts with it.
+        public static AdsApp Start(bool keepData = false)
+        {
+            if (!keepData)
+            {
+                string old = dataDir;
+                // The game keeps its saves and data below MyDocuments, which is the current folder here.
+                Environment.CurrentDirectory = dataDir = Directory.CreateTempSubdirectory("cubexna-ads-").FullName;
+                if (old != null)
+                    Directory.Delete(old, true);
+            }
+            Device.Reset();
+            GalvonoSide.Reset();
+            foreach (Type t in new[] { typeof(Activity1), typeof(AdManager), typeof(Game1), typeof(WaitScreen) })
+                foreach (FieldInfo f in t.GetFields(Statics).Where(f => !f.IsInitOnly && !f.IsLiteral && (f.FieldType.IsValueType || f.FieldType == typeof(string) || typeof(Delegate).IsAssignableFrom(f.FieldType))))
+                    f.SetValue(null, f.FieldType == typeof(string) ? "" : f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            typeof(Activity1).GetField("firstLaunch", Statics).SetValue(null, true);
+            typeof(AdManager).GetField("pauseTime", Statics).SetValue(null, DateTime.UtcNow);
+            if (!keepData)
+            {
+                ConsentManager.Revoke(null);
+                BillingService.Instance.ForgetPurchases();
+            }
+            Device.Granted.Add("android.permission.POST_NOTIFICATIONS");
+            return new AdsApp();
+        }
+
+        // Frames of the game's loop, with the UI thread's callbacks between them.
+        public void Frames(int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                Device.RunPending();
+                Game.RunOneFrame();
+            }
+            Device.RunPending();
+        }
+
+        // Updates of the game, each after this much time (a frame after a stall), and a frame after each.
+        public void Elapse(TimeSpan time, int times = 1)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                typeof(Game1).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Game, new object[] { new GameTime(TimeSpan.Zero, time) });
+                Frames(1);
+            }
+        }
+
+        // What a person types on the console, then a few frames.
+        public void Answer(params string[] lines)
+        {
+            foreach (string line in lines)
+            {
+                Device.Answer(line);
+                Frames(2);
+            }
+        }
+
+        public string Top => Device.Top?.Text() ?? "";
+
+        public bool Saw(string text)
+        {
+            lock (Device.Shown)
+                return Device.Shown.Any(s => s.Contains(text));
+        }
+
+        public int Count(string text)
+        {
+            lock (Device.Shown)
+                return Device.Shown.Count(s => s.Contains(text));
+        }
+
+        public static T Field<T>(object target, string name) =>
+            (T)(target as Type ?? target.GetType()).GetField(name, Statics | BindingFlags.Instance).GetValue(target is Type ? null : target);
+
+        public void Dispose()
+        {
+            Game.Dispose();
+            Device.RunPending();
+        }
+    }
+}
