@@ -16,6 +16,7 @@ namespace CubeXNA.Tests
     {
         const BindingFlags Statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         static string dataDir;
+        static readonly string testDir = Environment.CurrentDirectory;
 
         public readonly Activity1 Activity;
         public Game1 Game => Activity1.game;
@@ -46,6 +47,8 @@ namespace CubeXNA.Tests
                 if (old != null)
                     Directory.Delete(old, true);
             }
+            else
+                Environment.CurrentDirectory = dataDir;
             Device.Reset();
             GalvonoSide.Reset();
             foreach (Type t in new[] { typeof(Activity1), typeof(AdManager), typeof(Game1), typeof(WaitScreen) })
@@ -90,11 +93,15 @@ namespace CubeXNA.Tests
             foreach (string line in lines)
             {
                 Device.Answer(line);
-                Frames(2);
+                Frames(5);
             }
         }
 
         public string Top => Device.Top?.Text() ?? "";
+
+        // The number of the top screen's item that reads so.
+        public string Item(string name) =>
+            Top.Split('\n').First(l => l.TrimEnd().EndsWith(". " + name)).Trim().Split('.')[0];
 
         public bool Saw(string text)
         {
@@ -115,6 +122,8 @@ namespace CubeXNA.Tests
         {
             Game.Dispose();
             Device.RunPending();
+            Device.Quiet = false;
+            Environment.CurrentDirectory = testDir;
         }
     }
 }
