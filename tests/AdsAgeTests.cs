@@ -10,10 +10,10 @@ namespace CubeXNA.Tests
         public void FirstLaunchAsksTheAgeAndHandsItToTheAds()
         {
             using var app = AdsApp.Start();
-            Assert.Contains("How old are you?", app.Top);
+            Assert.Contains("wheel: –", app.Top);
             Assert.Contains("[OK] (disabled)", app.Top);
             app.Answer("OK");
-            Assert.Contains("How old are you?", app.Top);
+            Assert.Contains("wheel: –", app.Top);
             app.Answer("70+", "OK");
             Assert.Equal(70, Helper.StorageGetInt("user_age", 0));
             Assert.Equal(70, GalvonoSide.GetCustomFilter("age"));

@@ -16,7 +16,7 @@ namespace CubeXNA.Tests
     {
         const BindingFlags Statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         static string dataDir;
-        static readonly string testDir = Environment.CurrentDirectory;
+        static readonly string testDir = Environment.CurrentDirectory, home = Environment.GetEnvironmentVariable("HOME");
 
         public readonly Activity1 Activity;
         public Game1 Game => Activity1.game;
@@ -42,13 +42,14 @@ namespace CubeXNA.Tests
             if (!keepData)
             {
                 string old = dataDir;
-                // The game keeps its saves and data below MyDocuments, which is the current folder here.
-                Environment.CurrentDirectory = dataDir = Directory.CreateTempSubdirectory("cubexna-ads-").FullName;
+                dataDir = Directory.CreateTempSubdirectory("cubexna-ads-").FullName;
                 if (old != null)
                     Directory.Delete(old, true);
             }
-            else
-                Environment.CurrentDirectory = dataDir;
+            // The game keeps its saves and data in the user's documents folder (or the current one without it).
+            Environment.SetEnvironmentVariable("HOME", dataDir);
+            Directory.CreateDirectory(Path.Combine(dataDir, "Documents"));
+            Environment.CurrentDirectory = dataDir;
             Device.Reset();
             GalvonoSide.Reset();
             foreach (Type t in new[] { typeof(Activity1), typeof(AdManager), typeof(Game1), typeof(WaitScreen) })
@@ -124,6 +125,7 @@ namespace CubeXNA.Tests
             Device.RunPending();
             Device.Quiet = false;
             Environment.CurrentDirectory = testDir;
+            Environment.SetEnvironmentVariable("HOME", home);
         }
     }
 }
