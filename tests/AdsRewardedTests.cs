@@ -23,6 +23,7 @@ namespace CubeXNA.Tests
             Assert.True(app.Saw("[Galvono] rewarded video ad shown"));
             Assert.False(Game1.IsWaiting());
             Assert.False(AdManager.rewardedVideoStarted);
+            Assert.False(AdManager.IsInterstitialPossibleToShow());
             Assert.InRange(Activity1.GetCurrentTime() - Activity1.GetUnlockTime(PuzzleType.Cube), 0, 5);
             Assert.StartsWith("[dialog] New game", app.Top);
             Assert.Equal(9, AdsApp.Field<Puzzle>(app.Game, "puzzle").size);
