@@ -55,7 +55,6 @@ namespace CubeXNA.Tests
             foreach (Type t in new[] { typeof(Activity1), typeof(AdManager), typeof(Game1), typeof(WaitScreen) })
                 foreach (FieldInfo f in t.GetFields(Statics).Where(f => !f.IsInitOnly && !f.IsLiteral && (f.FieldType.IsValueType || f.FieldType == typeof(string) || typeof(Delegate).IsAssignableFrom(f.FieldType))))
                     f.SetValue(null, f.FieldType == typeof(string) ? "" : f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-            typeof(Activity1).GetField("firstLaunch", Statics).SetValue(null, true);
             typeof(AdManager).GetField("pauseTime", Statics).SetValue(null, DateTime.UtcNow);
             if (!keepData)
             {
@@ -116,8 +115,9 @@ namespace CubeXNA.Tests
                 return Device.Shown.Count(s => s.Contains(text));
         }
 
+        // A field of the game's that no caller outside it reads (its puzzle, its state flags).
         public static T Field<T>(object target, string name) =>
-            (T)(target as Type ?? target.GetType()).GetField(name, Statics | BindingFlags.Instance).GetValue(target is Type ? null : target);
+            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
 
         public void Dispose()
         {
