@@ -123,6 +123,9 @@ namespace CubeXNA.Tests
         {
             Game.Dispose();
             Device.RunPending();
+            // The GL context that Dispose queued would be deleted by the next game's loop, after SDL closed.
+            ((System.Collections.IList)typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice)
+                .GetField("_disposeContexts", Statics).GetValue(null)).Clear();
             Device.Quiet = false;
             Environment.CurrentDirectory = testDir;
             Environment.SetEnvironmentVariable("HOME", home);
