@@ -953,7 +953,7 @@ namespace CubeXNA
         {
             try
             {
-                HttpWebRequest obj = WebRequest.Create("https://ixdavik.example/new_app/v2_cube_sea") as HttpWebRequest;
+                HttpWebRequest obj = WebRequest.Create(Environment.GetEnvironmentVariable("CUBEXNA_NEWS_URL") ?? "https://ixdavik.example/new_app/v2_cube_sea") as HttpWebRequest;
                 obj.ContentType = "application/json";
                 obj.Method = "GET";
                 using (var streamReader = new StreamReader((await obj.GetResponseAsync()).GetResponseStream()))
@@ -1712,6 +1712,16 @@ namespace CubeXNA
                 {
                     review.show();
                     reviewTimerShort = false;
+                }
+            }
+
+            if (NewAppDialog.isNeedShow())
+            {
+                NewAppDialog.timeout -= elapsed;
+                if (NewAppDialog.timeout <= 0f)
+                {
+                    NewAppDialog.needShow = false;
+                    NewAppDialog.show();
                 }
             }
 

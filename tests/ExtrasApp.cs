@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Android.App;
+using Microsoft.Xna.Framework;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace CubeXNA.Tests
+{
+    // The app started as the launcher starts it (Device.StartApp), in a folder of its own (the game's documents
+    // folder), on one thread kept for every start: MonoGame takes the first thread that runs a game as its UI thread.
+    // A test answers through the device and runs code on the game's thread with Do.
+    sealed class ExtrasApp : IDisposable
+    {
+        static readonly BlockingCollection<Action> jobs = new BlockingCollection<Action>();
+        readonly ManualResetEventSlim ended = new ManualResetEventSlim();
+        Exception failure;
+
+        static ExtrasApp()
+        {
+            new Thread(() => { foreach (Action job in jobs.GetConsumingEnumerable()) job(); }) { IsBackground = true, Name = "game" }.Start();
+        }
+
+        public static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "extras-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // Starts the app in dir and answers the first start's questions (age, consent).
+        public static ExtrasApp Start(string dir)
+        {
+            Directory.SetCurrentDirectory(dir);
+            Device.Quiet = true;
+            Device.AppAssembly = typeof(Game1).Assembly;
+            Java.Interop.JavaVm.Start();
+            Device.Reset();
+            var app = new ExtrasApp();
+            Game1 old = Activity1.game;
+            jobs.Add(() =>
+            {
+                try { Device.StartApp(); }
+                catch (Exception e) { app.failure = e; }
+                app.ended.Set();
+            });
+            app.Wait(() => Activity1.game != old && Activity1.game.ready && Activity1.activityVisible);
+            if (Shows("How old are you?"))
+            {
+                app.Answer("30");
+                app.Answer("OK");
+            }
+            if (Shows("[Consent]"))
+                app.Answer("agree");
+            return app;
+        }
+
+        public Game1 Game => Activity1.game;
+
+        static bool Shows(string text) => Device.Screens.Any(s => s.Text().Contains(text));
+
+        public void Wait(Func<bool> done, int seconds = 15)
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (!done())
+            {
+                if (failure != null || ended.IsSet)
+                    throw new Exception("the app ended", failure);
+                Assert.True(DateTime.UtcNow < until, "timed out; the device shows:\n" + string.Join("\n", Device.Shown.TakeLast(5)));
+                Thread.Sleep(20);
+            }
+        }
+
+        // Runs code on the game's thread between frames and waits for it.
+        public T Do<T>(Func<T> code)
+        {
+            T result = default;
+            Exception error = null;
+            bool done = false;
+            UiThread.Post(() =>
+            {
+                try { result = code(); }
+                catch (Exception e) { error = e; }
+                Volatile.Write(ref done, true);
+            });
+            Wait(() => Volatile.Read(ref done));
+            if (error != null)
+                throw new Exception("on the game's thread", error);
+            return result;
+        }
+
+        public void Do(Action code) => Do(() => { code(); return 0; });
+
+        // A line typed on the console; returns once it and what it posted ran.
+        public void Answer(string line)
+        {
+            Device.Answer(line);
+            Do(() => { });
+            Do(() => { });
+        }
+
+        // What the device printed since the given count of lines.
+        public string ShownSince(int from)
+        {
+            lock (Device.Shown)
+                return string.Join("\n", Device.Shown.Skip(from));
+        }
+
+        public int ShownCount { get { lock (Device.Shown) return Device.Shown.Count; } }
+
+        public void WaitShown(string text, int from = 0) => Wait(() => ShownSince(from).Contains(text));
+
+        // The player's turn of one layer, as Game1.GestureMove starts it from a drag; waits until it is done.
+        public void PlayerTurn(int axis, int layer, bool direction)
+        {
+            Do(() =>
+            {
+                Puzzle puzzle = (Puzzle)Field("puzzle").GetValue(Game);
+                puzzle.StartRotate(new TurnStr(axis, layer, direction));
+                Field("rot").SetValue(Game, true);
+            });
+            Wait(() => Do(() => !(bool)Field("rot").GetValue(Game)));
+        }
+
+        static FieldInfo Field(string name) => typeof(Game1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+
+        // A saved game: a puzzle one turn (axis 0, layer 0) from solved, after solving the given sizes of its type.
+        public static void SaveOneTurnFromSolved(string dir, PuzzleType type, int size, params int[] solvedSizes)
+        {
+            Puzzle p = null;
+            foreach (int s in solvedSizes.Append(size))
+            {
+                p = type == PuzzleType.Cube ? new Cube(s, false, p) : type == PuzzleType.Pyramid ? new Pyramid(s, false, p) : new Dodecahedron(s, false, p);
+                if (s != size)
+                    p.ReportSolve();
+            }
+            p.StartRotate(new TurnStr(0, 0, true));
+            p.Rotate(10f);
+            p.FinishRotate();
+            p.Turn = 7;
+            p.Time = TimeSpan.FromSeconds(42);
+            p.generateColorArray();
+            string json = JsonConvert.SerializeObject(p, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Objects });
+            File.WriteAllText(Path.Combine(dir, "game.sav"), Helper.Base64Encode(Helper.EncryptOrDecrypt(json, "game.sav")));
+        }
+
+        // The game's loop ends (Game.Exit, as the window's closing does); returns when it ended. The game is not
+        // disposed: a later game's loop would then dispose its GL context again and crash the process.
+        public void Dispose()
+        {
+            if (!ended.IsSet)
+            {
+                UiThread.Post(() => Game.Exit());
+                ended.Wait(TimeSpan.FromSeconds(20));
+            }
+        }
+    }
+}
