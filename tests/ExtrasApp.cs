@@ -32,19 +32,32 @@ namespace CubeXNA.Tests
             return dir;
         }
 
-        // Starts the app in dir and answers the first start's questions (age, consent).
-        public static ExtrasApp Start(string dir)
+        // The device with the app's files in dir, as before a start (its stored values may be set then).
+        public static void Enter(string dir)
         {
             Directory.SetCurrentDirectory(dir);
             Device.Quiet = true;
             Device.AppAssembly = typeof(Game1).Assembly;
             Java.Interop.JavaVm.Start();
             Device.Reset();
+        }
+
+        // Starts the app in dir and answers the first start's questions (age, consent).
+        public static ExtrasApp Start(string dir)
+        {
+            Enter(dir);
             var app = new ExtrasApp();
             Game1 old = Activity1.game;
             jobs.Add(() =>
             {
-                try { Device.StartApp(); }
+                try
+                {
+                    Device.StartApp();
+                    Activity1.game.Dispose();
+                    // The GL context that Dispose queued would be deleted by the next game's loop, after SDL closed.
+                    var contexts = typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetField("_disposeContexts", BindingFlags.NonPublic | BindingFlags.Static);
+                    ((System.Collections.IList)contexts.GetValue(null)).Clear();
+                }
                 catch (Exception e) { app.failure = e; }
                 app.ended.Set();
             });
@@ -103,6 +116,14 @@ namespace CubeXNA.Tests
             Do(() => { });
         }
 
+        // Picks the item of the top screen's list that shows the text (the console takes its number).
+        public void AnswerItem(string text)
+        {
+            var item = System.Text.RegularExpressions.Regex.Match(Device.Top.Text(), @"(\d+)\. [^\n]*" + System.Text.RegularExpressions.Regex.Escape(text));
+            Assert.True(item.Success, text + " is not in:\n" + Device.Top.Text());
+            Answer(item.Groups[1].Value);
+        }
+
         // What the device printed since the given count of lines.
         public string ShownSince(int from)
         {
@@ -148,8 +169,7 @@ namespace CubeXNA.Tests
             File.WriteAllText(Path.Combine(dir, "game.sav"), Helper.Base64Encode(Helper.EncryptOrDecrypt(json, "game.sav")));
         }
 
-        // The game's loop ends (Game.Exit, as the window's closing does); returns when it ended. The game is not
-        // disposed: a later game's loop would then dispose its GL context again and crash the process.
+        // The game's loop ends (Game.Exit, as the window's closing does); returns when it ended and was disposed.
         public void Dispose()
         {
             if (!ended.IsSet)

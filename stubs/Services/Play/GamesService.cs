@@ -1,5 +1,5 @@
-// Stand-in for the Google Play games service (achievements and leaderboards) as Activity1 calls it; its screens are
-// written to the console.
+// Stand-in for the Google Play games service (achievements and leaderboards) as Activity1 calls it; its screens open
+// on the device's console screen and close with `back`.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -58,7 +58,7 @@ namespace Services.Play
             lock (steps)
                 foreach (var pair in steps)
                     lines.Add("  " + pair.Key + ": " + pair.Value + " steps");
-            Console.WriteLine(string.Join(Environment.NewLine, lines));
+            Device.Open(new Screen(lines));
         }
 
         public void ShowLeaderboards()
@@ -67,7 +67,24 @@ namespace Services.Play
             lock (bestScores)
                 foreach (var pair in bestScores)
                     lines.Add("  " + pair.Key + ": " + TimeSpan.FromMilliseconds(pair.Value).ToString(@"hh\:mm\:ss\.ff"));
-            Console.WriteLine(string.Join(Environment.NewLine, lines));
+            Device.Open(new Screen(lines));
+        }
+
+        private sealed class Screen : IDeviceScreen
+        {
+            private readonly string text;
+
+            internal Screen(List<string> lines) { text = string.Join("\n", lines) + "\n  [back]"; }
+
+            public string Text() => text;
+
+            public bool Answer(string line)
+            {
+                if (!string.Equals(line.Trim(), "back", StringComparison.OrdinalIgnoreCase))
+                    return false;
+                Device.Close(this);
+                return true;
+            }
         }
     }
 }
