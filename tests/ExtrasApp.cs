@@ -32,9 +32,20 @@ namespace CubeXNA.Tests
             return dir;
         }
 
-        // The device with the app's files in dir, as before a start (its stored values may be set then).
+        static System.Collections.Generic.Dictionary<FieldInfo, object> firstStatics;
+
+        // The device with the app's files in dir, as before a start (its stored values may be set then). The app's
+        // static fields get their first values back, as in a new process.
         public static void Enter(string dir)
         {
+            const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            var fields = typeof(Game1).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters)
+                .SelectMany(t => t.GetFields(statics)).Where(f => !f.IsLiteral && !f.IsInitOnly);
+            if (firstStatics == null)
+                firstStatics = fields.ToDictionary(f => f, f => f.GetValue(null));
+            else
+                foreach (var pair in firstStatics)
+                    pair.Key.SetValue(null, pair.Value);
             Directory.SetCurrentDirectory(dir);
             Device.Quiet = true;
             Device.AppAssembly = typeof(Game1).Assembly;
@@ -62,6 +73,8 @@ namespace CubeXNA.Tests
                 app.ended.Set();
             });
             app.Wait(() => Activity1.game != old && Activity1.game.ready && Activity1.activityVisible);
+            app.Do(() => { });
+            app.Do(() => { });
             if (Shows("How old are you?"))
             {
                 app.Answer("30");
@@ -102,7 +115,7 @@ namespace CubeXNA.Tests
             });
             Wait(() => Volatile.Read(ref done));
             if (error != null)
-                throw new Exception("on the game's thread", error);
+                throw new Exception("on the game's thread: " + error, error);
             return result;
         }
 
