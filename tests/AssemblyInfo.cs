@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Xunit;
-
-// The game, the device and the SDK stand-ins keep static state: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace CubeXNA.Tests
 {

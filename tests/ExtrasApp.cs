@@ -12,7 +12,7 @@ using Xunit;
 namespace CubeXNA.Tests
 {
     // The app started as the launcher starts it (Device.StartApp), in a folder of its own (the game's documents
-    // folder), on one thread kept for every start: MonoGame takes the first thread that runs a game as its UI thread.
+    // folder), on one thread kept for every start.
     // A test answers through the device and runs code on the game's thread with Do.
     sealed class ExtrasApp : IDisposable
     {
@@ -63,11 +63,10 @@ namespace CubeXNA.Tests
             {
                 try
                 {
+                    ForgetEarlierGames();
                     Device.StartApp();
                     Activity1.game.Dispose();
-                    // The GL context that Dispose queued would be deleted by the next game's loop, after SDL closed.
-                    var contexts = typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetField("_disposeContexts", BindingFlags.NonPublic | BindingFlags.Static);
-                    ((System.Collections.IList)contexts.GetValue(null)).Clear();
+                    ForgetEarlierGames();
                 }
                 catch (Exception e) { app.failure = e; }
                 app.ended.Set();
@@ -75,7 +74,7 @@ namespace CubeXNA.Tests
             app.Wait(() => Activity1.game != old && Activity1.game.ready && Activity1.activityVisible);
             app.Do(() => { });
             app.Do(() => { });
-            if (Shows("How old are you?"))
+            if (Shows("wheel:"))
             {
                 app.Answer("30");
                 app.Answer("OK");
@@ -83,6 +82,16 @@ namespace CubeXNA.Tests
             if (Shows("[Consent]"))
                 app.Answer("agree");
             return app;
+        }
+
+        // MonoGame's UI thread is this one (other tests' games take theirs); the GL contexts that disposed games queued
+        // would be deleted by this game's loop, after SDL closed, and are dropped.
+        static void ForgetEarlierGames()
+        {
+            typeof(Game).Assembly.GetType("Microsoft.Xna.Framework.Threading").GetField("_mainThreadId", BindingFlags.Static | BindingFlags.NonPublic)
+                .SetValue(null, Environment.CurrentManagedThreadId);
+            var contexts = typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetField("_disposeContexts", BindingFlags.NonPublic | BindingFlags.Static);
+            ((System.Collections.IList)contexts.GetValue(null)).Clear();
         }
 
         public Game1 Game => Activity1.game;
