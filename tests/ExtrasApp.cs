@@ -34,18 +34,20 @@ namespace CubeXNA.Tests
 
         static System.Collections.Generic.Dictionary<FieldInfo, object> firstStatics;
 
+        // The app's static fields as a new process has them (taken before any test runs).
+        public static void KeepFirstStatics()
+        {
+            const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            firstStatics = typeof(Game1).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters)
+                .SelectMany(t => t.GetFields(statics)).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+        }
+
         // The device with the app's files in dir, as before a start (its stored values may be set then). The app's
         // static fields get their first values back, as in a new process.
         public static void Enter(string dir)
         {
-            const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-            var fields = typeof(Game1).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters)
-                .SelectMany(t => t.GetFields(statics)).Where(f => !f.IsLiteral && !f.IsInitOnly);
-            if (firstStatics == null)
-                firstStatics = fields.ToDictionary(f => f, f => f.GetValue(null));
-            else
-                foreach (var pair in firstStatics)
-                    pair.Key.SetValue(null, pair.Value);
+            foreach (var pair in firstStatics)
+                pair.Key.SetValue(null, pair.Value);
             Directory.SetCurrentDirectory(dir);
             Device.Quiet = true;
             Device.AppAssembly = typeof(Game1).Assembly;
