@@ -29,6 +29,7 @@ namespace CubeXNA.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "extras-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(dir, true);
             return dir;
         }
 
