@@ -52,9 +52,7 @@ namespace CubeXNA.Tests
             Environment.CurrentDirectory = dataDir;
             Device.Reset();
             GalvonoSide.Reset();
-            foreach (Type t in new[] { typeof(Activity1), typeof(AdManager), typeof(Game1), typeof(WaitScreen) })
-                foreach (FieldInfo f in t.GetFields(Statics).Where(f => !f.IsInitOnly && !f.IsLiteral && (f.FieldType.IsValueType || f.FieldType == typeof(string) || typeof(Delegate).IsAssignableFrom(f.FieldType))))
-                    f.SetValue(null, f.FieldType == typeof(string) ? "" : f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            ExtrasApp.RestoreFirstStatics();
             typeof(AdManager).GetField("pauseTime", Statics).SetValue(null, DateTime.UtcNow);
             if (!keepData)
             {

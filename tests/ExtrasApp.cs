@@ -43,12 +43,17 @@ namespace CubeXNA.Tests
                 .SelectMany(t => t.GetFields(statics)).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
         }
 
+        public static void RestoreFirstStatics()
+        {
+            foreach (var pair in firstStatics)
+                pair.Key.SetValue(null, pair.Value);
+        }
+
         // The device with the app's files in dir, as before a start (its stored values may be set then). The app's
         // static fields get their first values back, as in a new process.
         public static void Enter(string dir)
         {
-            foreach (var pair in firstStatics)
-                pair.Key.SetValue(null, pair.Value);
+            RestoreFirstStatics();
             Directory.SetCurrentDirectory(dir);
             Device.Quiet = true;
             Device.AppAssembly = typeof(Game1).Assembly;

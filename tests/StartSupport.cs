@@ -23,6 +23,8 @@ namespace CubeXNA.Tests
 
         public StartedGame(string home = null)
         {
+            // A new app process: the app's static fields have their first values.
+            ExtrasApp.RestoreFirstStatics();
             ownHome = home == null;
             Home = home ?? Directory.CreateTempSubdirectory("cuber-").FullName;
             Environment.SetEnvironmentVariable("HOME", Home);
