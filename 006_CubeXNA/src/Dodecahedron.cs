@@ -35,7 +35,7 @@ namespace CubeXNA
 
         protected override void Shape()
         {
-            float phi = (1f + (float)Math.Sqrt(5)) / 2f, scale = 0.52f * size;
+            float phi = (1f + (float)Math.Sqrt(5)) / 2f, scale = 0.44f * size;
             var corners = new List<Vector3>();
             for (int i = 0; i < 8; i++)
                 corners.Add(new Vector3((i & 1) * 2 - 1, (i & 2) - 1, (i & 4) / 2 - 1));
