@@ -30,6 +30,8 @@ namespace CubeXNA.Tests
             Environment.SetEnvironmentVariable("HOME", Home);
             // The app's files (saves, preferences) live in the user's documents folder.
             Directory.CreateDirectory(Path.Combine(Home, "Documents"));
+            // The device of this folder: its screens closed and its stored values read anew.
+            Device.Reset();
             Device.AppAssembly = typeof(Game1).Assembly;
             Device.Quiet = true;
             JavaVm.Start();
