@@ -6,7 +6,7 @@ namespace CubeXNA.Tests
 {
     public class AdsConsentTests
     {
-        // The consent form shows at start; the ads start once it is answered; "update ads settings" opens it again.
+        // The consent form shows at start; the ads start once it is answered, personalised only after "agree"; "update ads settings" opens it again.
         [Fact]
         public void ConsentIsAskedAtStartAndAgainFromTheSettings()
         {
@@ -19,6 +19,7 @@ namespace CubeXNA.Tests
                 Assert.True(Galvono.IsInitialized(Galvono.Interstitial | Galvono.RewardedVideo | Galvono.Banner));
                 Assert.True(app.Saw("[Galvono] banner ad shown"));
                 Assert.False(ConsentManagerSide.Personalized);
+                Assert.True(app.Saw("[Galvono] banner ad shown, placement 'default', non-personalised"));
 
                 Assert.True(Activity1.IsControlAdsSettings());
                 app.Game.OnSettings(null, null);
@@ -32,6 +33,7 @@ namespace CubeXNA.Tests
             {
                 Assert.False(app.Saw("[Consent]"));
                 Assert.True(app.Saw("[Galvono] banner ad shown"));
+                Assert.False(app.Saw("non-personalised"));
             }
         }
     }

@@ -42,7 +42,7 @@ namespace CubeXNA.Tests
             Assert.True(Galvono.CanShow(Galvono.Interstitial, "Win"));
             Galvono.SetTesting(true);
             Assert.True(Galvono.Show(null, Galvono.Interstitial, "Win"));
-            Assert.Equal("[Galvono] interstitial ad shown, placement 'Win' (test ad)", Android.App.Device.LastShown);
+            Assert.Equal("[Galvono] interstitial ad shown, placement 'Win' (test ad), non-personalised", Android.App.Device.LastShown);
             Assert.Equal(new[] { "loaded False", "shown", "closed" }, callbacks.Events);
             Assert.False(Galvono.IsLoaded(Galvono.Interstitial));
             Assert.False(Galvono.Show(null, Galvono.Interstitial, "Win"));

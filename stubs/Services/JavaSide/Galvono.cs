@@ -1,6 +1,6 @@
 // Stand-in for the Galvono ads SDK's Java side (com/galvono/ads/Galvono and the objects it hands back): a test ad
 // network that loads an ad type when it is cached, prints a line when an ad shows, and reports each step to the
-// callbacks set for that ad type, in the order an ad network reports them.
+// callbacks set for that ad type, in the order an ad network reports them. Ads are non-personalised unless the consent stand-in holds an "agree".
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -114,7 +114,7 @@ namespace JavaSide.Galvono
             {
                 if ((Normalize(adTypes) & type) == 0 || !CanShow(type, placementName))
                     continue;
-                Device.Print($"[Galvono] {Name(type)} ad shown, placement '{placementName}'{(testing ? " (test ad)" : "")}{(userId != null ? ", user " + userId : "")}");
+                Device.Print($"[Galvono] {Name(type)} ad shown, placement '{placementName}'{(testing ? " (test ad)" : "")}{(userId != null ? ", user " + userId : "")}{(JavaSide.Consent.ConsentManagerSide.Personalized ? "" : ", non-personalised")}");
                 if (type == Banner)
                 {
                     shownBanner = Banner;
