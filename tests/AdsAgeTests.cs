@@ -9,7 +9,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void FirstLaunchAsksTheAgeAndHandsItToTheAds()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             Assert.Contains("wheel: –", app.Top);
             Assert.Contains("[OK] (disabled)", app.Top);
             app.Answer("OK");
@@ -25,12 +25,12 @@ namespace CubeXNA.Tests
         [Fact]
         public void BackOnTheAgeSheetQuitsUnlessAdFree()
         {
-            using (var app = AdsApp.Start())
+            using (var app = GameApp.Start())
             {
                 app.Answer("back");
                 Assert.True(app.Activity.IsFinishing);
             }
-            using (var app = AdsApp.Start())
+            using (var app = GameApp.Start())
             {
                 Services.Play.BillingService.Instance.MarkPaid("remove_ads");
                 Activity1.ShowPurchaseDialog();

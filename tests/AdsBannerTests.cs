@@ -11,7 +11,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void BannerShowsOnceReadyAndMovesTheButtonsByItsHeight()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK");
             Vector2 start = NewGameButton(app);
             Assert.False(app.Saw("[Galvono] banner"));
@@ -28,6 +28,6 @@ namespace CubeXNA.Tests
             Assert.Equal(start.Y + 50 * Android.App.Device.Density, NewGameButton(app).Y);
         }
 
-        static Vector2 NewGameButton(AdsApp app) => AdsApp.Field<Button>(app.Game, "newGameBtn").position;
+        static Vector2 NewGameButton(GameApp app) => GameApp.Field<Button>(app.Game, "newGameBtn").position;
     }
 }

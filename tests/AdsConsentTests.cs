@@ -10,7 +10,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void ConsentIsAskedAtStartAndAgainFromTheSettings()
         {
-            using (var app = AdsApp.Start())
+            using (var app = GameApp.Start())
             {
                 app.Answer("30", "OK");
                 Assert.StartsWith("[Consent]", app.Top);
@@ -29,7 +29,7 @@ namespace CubeXNA.Tests
                 Assert.True(ConsentManagerSide.Personalized);
                 Assert.False(Activity1.openAdsSettings);
             }
-            using (var app = AdsApp.Start(keepData: true))
+            using (var app = GameApp.Start(keepData: true))
             {
                 Assert.False(app.Saw("[Consent]"));
                 Assert.True(app.Saw("[Galvono] banner ad shown"));

@@ -7,7 +7,7 @@ namespace CubeXNA.Tests
 {
     public class AdsInterstitialTests
     {
-        static void NewGame(AdsApp app)
+        static void NewGame(GameApp app)
         {
             app.Game.OnNewGame(null, null);
             app.Answer("1", "2", "Shuffle");
@@ -19,7 +19,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void ShuffleBackAndNextShowInterstitialsAsTheCooldownAllows()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK", "agree");
             Assert.True(AdManager.IsFirstLaunch());
             NewGame(app);
@@ -52,7 +52,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void PauseCountsAgainstTheCooldown()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK", "agree");
             AdManager.ResetCooldown();
             AdManager.Update(59900);
@@ -68,16 +68,16 @@ namespace CubeXNA.Tests
         [Fact]
         public void DontLikeAnswerFadesTheGameAndShowsAnInterstitial()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK", "agree");
-            var puzzle = AdsApp.Field<Puzzle>(app.Game, "puzzle");
+            var puzzle = GameApp.Field<Puzzle>(app.Game, "puzzle");
             puzzle.StartRotate(new TurnStr(0, 0));
             puzzle.Rotate(10f);
             puzzle.FinishRotate();
             puzzle.AddLastMoveToHistory();
             app.Game.OnUndo(null, null);
             app.Elapse(TimeSpan.FromMilliseconds(100), 3);
-            Assert.True(AdsApp.Field<bool>(app.Game, "winrar"));
+            Assert.True(GameApp.Field<bool>(app.Game, "winrar"));
 
             app.Elapse(TimeSpan.FromSeconds(1), 4);
             Assert.Contains("Do you enjoy the game?", app.Top);
@@ -86,15 +86,15 @@ namespace CubeXNA.Tests
             Assert.True(AdManager.needShow);
             app.Frames(1);
             Assert.True(AdManager.needShow);
-            Assert.InRange(AdsApp.Field<float>(app.Game, "opacity"), 0f, 0.99f);
+            Assert.InRange(GameApp.Field<float>(app.Game, "opacity"), 0f, 0.99f);
 
             app.Elapse(TimeSpan.FromSeconds(1));
             Assert.True(app.Saw("[Galvono] interstitial ad shown, placement 'DontLike'"));
             app.Frames(60);
-            Assert.Equal(1f, AdsApp.Field<float>(app.Game, "opacity"));
+            Assert.Equal(1f, GameApp.Field<float>(app.Game, "opacity"));
         }
 
-        static void Life(AdsApp app, string step) =>
+        static void Life(GameApp app, string step) =>
             typeof(Activity1).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Activity, null);
     }
 }

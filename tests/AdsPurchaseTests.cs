@@ -11,7 +11,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void AdsGoOnlyOnceTheStoreTookThePaymentAndStayGoneAfterARestart()
         {
-            using (var app = AdsApp.Start())
+            using (var app = GameApp.Start())
             {
                 app.Answer("30", "OK", "agree");
                 app.Game.OnSettings(null, null);
@@ -36,11 +36,11 @@ namespace CubeXNA.Tests
                 app.Answer("Training");
             }
             BillingService.Instance.ForgetPurchases();
-            using (var app = AdsApp.Start(keepData: true))
+            using (var app = GameApp.Start(keepData: true))
             {
                 Assert.True(Game1.isNoAds());
                 Assert.False(app.Saw("[Galvono] banner ad shown"));
-                Assert.Equal(9, AdsApp.Field<Puzzle>(app.Game, "puzzle").size);
+                Assert.Equal(9, GameApp.Field<Puzzle>(app.Game, "puzzle").size);
             }
         }
     }

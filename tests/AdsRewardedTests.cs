@@ -10,7 +10,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void VideoLoadsBehindTheWaitScreenPlaysAndOpensTheSizeFor24Hours()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK");
             app.Game.OnNewGame(null, null);
             app.Answer("1", "More sizes", "1");
@@ -26,7 +26,7 @@ namespace CubeXNA.Tests
             Assert.False(AdManager.IsInterstitialPossibleToShow());
             Assert.InRange(Activity1.GetCurrentTime() - Activity1.GetUnlockTime(PuzzleType.Cube), 0, 5);
             Assert.StartsWith("[dialog] New game", app.Top);
-            Assert.Equal(9, AdsApp.Field<Puzzle>(app.Game, "puzzle").size);
+            Assert.Equal(9, GameApp.Field<Puzzle>(app.Game, "puzzle").size);
 
             app.Answer("Training");
             app.Game.OnNewGame(null, null);
@@ -41,7 +41,7 @@ namespace CubeXNA.Tests
         [Fact]
         public void VideoThatDoesNotLoadShowsNotLoadedThenOffersThePurchase()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK");
             app.Game.OnNewGame(null, null);
             app.Answer("1", "More sizes", "1", "OK");
@@ -59,20 +59,20 @@ namespace CubeXNA.Tests
             Assert.Contains("[Remove ads]", app.Top);
             app.Answer("Remove ads");
             Assert.False(Game1.isNoAds());
-            Assert.Equal(3, AdsApp.Field<Puzzle>(app.Game, "puzzle").size);
+            Assert.Equal(3, GameApp.Field<Puzzle>(app.Game, "puzzle").size);
         }
 
         [Fact]
         public void CancelLeavesTheGameAsItWas()
         {
-            using var app = AdsApp.Start();
+            using var app = GameApp.Start();
             app.Answer("30", "OK", "agree");
             app.Game.OnNewGame(null, null);
             app.Answer("1", "More sizes", "1", "Cancel");
             Assert.Null(Android.App.Device.Top as Android.App.Dialog);
             Assert.False(app.Saw("rewarded video ad shown"));
             Assert.False(Game1.IsWaiting() || AdManager.rewardedVideoStarted || Game1.puzzleSelectFlowContinues);
-            Assert.Equal(3, AdsApp.Field<Puzzle>(app.Game, "puzzle").size);
+            Assert.Equal(3, GameApp.Field<Puzzle>(app.Game, "puzzle").size);
             Assert.Equal(0, Activity1.GetUnlockTime(PuzzleType.Cube));
         }
     }

@@ -12,9 +12,8 @@ namespace CubeXNA.Tests
         [Fact]
         public void FirstStartSpinsASolvedCubeAndARestartBringsBackTheSave()
         {
-            string home = System.IO.Directory.CreateTempSubdirectory("cuber-").FullName;
             Color[,,,] cubelets;
-            using (var app = new StartedGame(home))
+            using (var app = new StartedGame())
             {
                 Assert.True(app.Puzzle is Cube && app.Puzzle.size == 3 && app.Puzzle.IsSolved());
                 Assert.True(app.Field<bool>("tutor") && !app.Field<bool>("playing"));
@@ -29,14 +28,13 @@ namespace CubeXNA.Tests
                 app.Frames(2);
                 cubelets = (Color[,,,])((Cube)app.Puzzle).cubelets.Clone();
             }
-            using (var app = new StartedGame(home))
+            using (var app = new StartedGame(restart: true))
             {
                 Assert.True(app.Puzzle is Cube && app.Puzzle.size == 2 && app.Puzzle.Turn == 1);
                 Assert.True(app.Puzzle.Time > TimeSpan.Zero);
                 Assert.Equal(cubelets, ((Cube)app.Puzzle).cubelets);
                 Assert.True(app.Field<bool>("playing"));
             }
-            System.IO.Directory.Delete(home, true);
         }
 
         [Fact]

@@ -1,10 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
-using Java.Interop;
-using Microsoft.Xna.Framework;
 using Xunit;
 
 // The game's tests share one MonoGame window, the SDK stand-ins and the app's static state: one test at a time.
@@ -12,46 +9,24 @@ using Xunit;
 
 namespace CubeXNA.Tests
 {
-    // Starts the app as the launcher does (its launcher activity's OnCreate, without the blocking game loop) in a
-    // fresh user folder, and steps the game frame by frame, answering the device's screens as a person would.
+    // The app started as the launcher starts it (GameApp), past the first launch's questions, with the steps of a
+    // player's game: a new game through the chooser, a turn, the game's own state.
     sealed class StartedGame : IDisposable
     {
-        public readonly string Home;
-        private readonly bool ownHome;
-        public readonly Activity1 Activity;
-        public readonly Game1 Game;
+        public readonly GameApp App;
+        public Activity1 Activity => App.Activity;
+        public Game1 Game => App.Game;
 
-        public StartedGame(string home = null)
+        // restart: a new start of the app on the same device, its saves kept.
+        public StartedGame(bool restart = false)
         {
-            // A new app process: the app's static fields have their first values.
-            ExtrasApp.RestoreFirstStatics();
-            ownHome = home == null;
-            Home = home ?? Directory.CreateTempSubdirectory("cuber-").FullName;
-            Environment.SetEnvironmentVariable("HOME", Home);
-            // The app's files (saves, preferences) live in the user's documents folder.
-            Directory.CreateDirectory(Path.Combine(Home, "Documents"));
-            // The device of this folder: its screens closed and its stored values read anew.
-            Device.Reset();
-            Device.AppAssembly = typeof(Game1).Assembly;
-            Device.Quiet = true;
-            JavaVm.Start();
-            // MonoGame's UI thread is the one that first used its Threading class; here it is this test's thread.
-            Type.GetType("Microsoft.Xna.Framework.Threading, MonoGame.Framework")
-                .GetField("_mainThreadId", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Environment.CurrentManagedThreadId);
-            Activity = new Activity1();
-            Microsoft.Xna.Framework.Game.Activity = Activity;
-            Activity.StartGame();
-            Game = Activity1.game;
-            Frames(3);
+            App = GameApp.Start(keepData: restart);
             // A first launch asks the player's age (and consent where required): answered here.
             for (int i = 0; i < 5 && Device.Top != null; i++)
             {
                 string top = Device.Top.Text();
                 if (top.Contains("wheel:"))
-                {
-                    Answer("25");
-                    Answer("OK");
-                }
+                    Answer("25", "OK");
                 else if (top.Contains("agree"))
                     Answer("1");
                 else
@@ -59,14 +34,7 @@ namespace CubeXNA.Tests
             }
         }
 
-        public void Frames(int count)
-        {
-            for (int i = 0; i < count; i++)
-            {
-                Game.RunOneFrame();
-                Device.RunPending();
-            }
-        }
+        public void Frames(int count) => App.Frames(count);
 
         // Steps the game until the condition holds (at most a few hundred frames).
         public void Until(Func<bool> condition)
@@ -76,13 +44,9 @@ namespace CubeXNA.Tests
             Assert.True(condition());
         }
 
-        public void Answer(string line)
-        {
-            Device.Answer(line);
-            Frames(2);
-        }
+        public void Answer(params string[] lines) => App.Answer(lines);
 
-        public string Top => Device.Top?.Text() ?? "";
+        public string Top => App.Top;
 
         // The number of the item with this text in the top screen's list.
         public string Item(string text)
@@ -93,10 +57,7 @@ namespace CubeXNA.Tests
 
         public Puzzle Puzzle => Field<Puzzle>("puzzle");
 
-        public T Field<T>(string name)
-        {
-            return (T)typeof(Game1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Game);
-        }
+        public T Field<T>(string name) => GameApp.Field<T>(Game, name);
 
         public void SetField(string name, object value)
         {
@@ -108,9 +69,7 @@ namespace CubeXNA.Tests
         {
             Game.OnNewGame(null, EventArgs.Empty);
             Frames(1);
-            Answer(typeItem.ToString());
-            Answer(sizeItem.ToString());
-            Answer("Shuffle");
+            Answer(typeItem.ToString(), sizeItem.ToString(), "Shuffle");
             Until(() => Field<bool>("playing") && Field<int>("shuf") == Field<int>("maxShufCount") && !Field<bool>("rot"));
         }
 
@@ -123,14 +82,6 @@ namespace CubeXNA.Tests
             Until(() => !Field<bool>("rot"));
         }
 
-        public void Dispose()
-        {
-            foreach (IDeviceScreen screen in Device.Screens.ToList())
-                Device.Close(screen);
-            Game.Dispose();
-            Device.RunPending();
-            if (ownHome)
-                Directory.Delete(Home, true);
-        }
+        public void Dispose() => App.Dispose();
     }
 }

@@ -12,7 +12,7 @@ namespace CubeXNA.Tests
 {
     // The game started as the launcher starts it (Application1, then Activity1's OnCreate work), in a fresh app
     // process on a device whose data folder is new (or kept, for a restart); the test steps its frames itself.
-    sealed class AdsApp : IDisposable
+    sealed class GameApp : IDisposable
     {
         const BindingFlags Statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         static string dataDir;
@@ -21,7 +21,7 @@ namespace CubeXNA.Tests
         public readonly Activity1 Activity;
         public Game1 Game => Activity1.game;
 
-        AdsApp()
+        GameApp()
         {
             Java.Interop.JavaVm.Start();
             Device.AppAssembly = typeof(Activity1).Assembly;
@@ -37,7 +37,7 @@ namespace CubeXNA.Tests
         }
 
         // A new app process: the app's and the SDK stand-ins' static state as a process starts with it.
-        public static AdsApp Start(bool keepData = false)
+        public static GameApp Start(bool keepData = false)
         {
             if (!keepData)
             {
@@ -60,7 +60,7 @@ namespace CubeXNA.Tests
                 BillingService.Instance.ForgetPurchases();
             }
             Device.Granted.Add("android.permission.POST_NOTIFICATIONS");
-            return new AdsApp();
+            return new GameApp();
         }
 
         // Frames of the game's loop, with the UI thread's callbacks between them.
