@@ -45,5 +45,24 @@ namespace CubeXNA.Tests
                 app.Wait(() => app.Do(() => Submitted("firstbig")));
             }
         }
+
+        // Each turn counts towards every spin achievement: the 100th unlocks 100 spins, and 500 spins is still on its way.
+        [Fact]
+        public void TheHundredthTurnUnlocksAHundredSpins()
+        {
+            string dir = ExtrasApp.NewFolder();
+            ExtrasApp.SaveOneTurnFromSolved(dir, PuzzleType.Cube, 3);
+            using (var app = ExtrasApp.Start(dir))
+            {
+                for (int turn = 1; turn <= 100; turn++)
+                {
+                    Assert.False(app.Do(() => Submitted("100spins")), "unlocked at turn " + turn);
+                    app.PlayerTurn(1, 0, true);
+                }
+                app.Wait(() => app.Do(() => Submitted("100spins")));
+                Assert.Contains("com.norvilix.cube.100spins", GamesService.Instance.Unlocked);
+                Assert.False(app.Do(() => Submitted("500spins")));
+            }
+        }
     }
 }

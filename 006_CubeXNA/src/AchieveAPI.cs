@@ -105,14 +105,18 @@ namespace CubeXNA
         }
 
         /// <summary>
-        /// deltaProgress is never applied; only a non-increment call changes progress, setting it
-        /// to 100, and each call reports the achievement.
+        /// An increment adds deltaProgress (rounded, so that sums of 1/10 or 1/50 reach 100 at their
+        /// count); any other call sets progress to 100. Each call reports the achievement.
         /// </summary>
         private void UpdateAchieveProgress(Achieve achieve, double deltaProgress, bool increment)
         { 
             if (!increment)
             {
                 achieve.progress = 100;
+            }
+            else
+            {
+                achieve.progress = Math.Round(achieve.progress + deltaProgress, 9);
             }
             ReportAchieve(achieve);
         }
