@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Android.App;
@@ -82,7 +83,7 @@ namespace CubeXNA.Tests
                     server.Url + "icon.png\"}},\"trouble\":{\"android\":{\"icon\":\"donut\"}}}";
                 using (var app = ExtrasApp.Start(dir))
                 {
-                    app.Wait(() => Device.Top.Text().Contains("new app available"));
+                    app.Wait(() => Device.Top.Text().Contains("new app available: com.example.newapp"));
                     int from = app.ShownCount;
                     app.Answer("Yes");
                     Assert.Contains("[opens] market://details?id=com.example.newapp", app.ShownSince(from));
@@ -100,6 +101,32 @@ namespace CubeXNA.Tests
                     app.Wait(() => !Helper.IsAppWatched("com.example.newapp"));
                     Assert.Equal(0, Helper.AppAppearedCount("com.example.newapp"));
                 }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CUBEXNA_NEWS_URL", "http://127.0.0.1:9/");
+            }
+        }
+
+        // Remove ads, with a new app received, forgets the app: the game goes on (unpaid) and the new-app button is gone.
+        [Fact]
+        public void RemoveAdsAfterTheNewsLeavesNothingToPromote()
+        {
+            string dir = ExtrasApp.NewFolder();
+            using var server = new NewsServer();
+            server.Json = "{\"new_app\":{\"android\":{\"title\":\"com.example.newapp\",\"link\":\"market://details?id=com.example.newapp\",\"icon\":\"" +
+                server.Url + "icon.png\"}}}";
+            Environment.SetEnvironmentVariable("CUBEXNA_NEWS_URL", server.Url + "news");
+            try
+            {
+                using var app = ExtrasApp.Start(dir);
+                app.Wait(() => app.Do(() => app.Game.CanShowNewApp()));
+                app.Do(() => app.Game.OnSettings(null, null));
+                app.AnswerItem("Remove ads");
+                for (int frame = 0; frame < 10; frame++)
+                    app.Do(() => { });
+                Assert.False(app.Do(() => app.Game.CanShowNewApp()));
+                Assert.False(app.Do(() => ((Button)typeof(Game1).GetField("newAppBtn", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.Game)).enabled));
             }
             finally
             {

@@ -641,6 +641,7 @@ namespace CubeXNA
 
         public void OnMenuClosed()
         {
+            newAppBtn.enabled = CanShowNewApp();
             Pause--;
             Unpause();
         }

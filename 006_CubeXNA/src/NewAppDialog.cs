@@ -18,11 +18,12 @@ namespace CubeXNA
 
         private static BackButtonNewAppDialogListener bbl = new BackButtonNewAppDialogListener();
         /// <summary>
-        /// Both title and link must be non-empty before the dialog can be shown.
+        /// Both title and link must be non-empty before the dialog can be shown; a null link (after
+        /// Remove ads) leaves nothing to promote.
         /// </summary>
         public static bool isCanShow()
         {
-            return (title.Length > 0 && link.Length > 0);
+            return (title.Length > 0 && link?.Length > 0);
         }
 
         public static bool isNeedShow()
@@ -37,8 +38,7 @@ namespace CubeXNA
             Game1.Pause++;
 
             AlertDialog.Builder builder = new AlertDialog.Builder(Microsoft.Xna.Framework.Game.Activity);
-            // The format string has no placeholder, so the title is not inserted into the message.
-            string shortTitle = string.Format("new app available", title);
+            string shortTitle = string.Format("new app available: {0}", title);
             builder.SetTitle(Resource.String.app_name);
             builder.SetMessage(shortTitle);
             builder.SetPositiveButton(Resource.String.yes, handlerYesButton);
