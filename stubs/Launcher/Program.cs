@@ -13,6 +13,7 @@ namespace Launcher
         {
             // A device always has the app's files folder; .NET finds MyDocuments only where ~/Documents exists.
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "Documents"));
+            Device.PlayServicesAvailable = System.Environment.GetEnvironmentVariable("CUBEXNA_NO_PLAY_SERVICES") != "1";
             Device.AppAssembly = Assembly.Load("CubeXNA");
             Java.Interop.JavaVm.Start();
             Device.StartConsole();

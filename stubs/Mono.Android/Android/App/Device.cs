@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Android.Content;
 
@@ -103,10 +104,79 @@ namespace Android.App
             if (line.Length == 0)
                 return;
             IDeviceScreen top = Top;
-            if (top == null)
+            if (DeviceLine(line))
+                return;
+            if (home)
+                Print("(the home screen takes no answer: `device open` opens " + AppLabel + ")");
+            else if (top == null)
                 Print("(nothing on the screen takes an answer: " + line + ")");
             else if (!top.Answer(line))
                 Print("(not an answer here: " + line + ")\n" + top.Text());
+        }
+
+        private static bool home;
+        private static TimeSpan clockMovedOn;
+
+        // The phone's own keys, typed on the console: `device home` (the Home key), `device open` (the app's icon),
+        // `device reboot`, and `device clock +2d` (also h, m), which moves the clock on and fires the alarms due by then.
+        private static bool DeviceLine(string line)
+        {
+            string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length < 2 || !Same(words[0], "device"))
+                return false;
+            var by = System.Text.RegularExpressions.Regex.Match(words.Last(), @"^\+(\d+)([dhm])$");
+            switch (words[1].ToLowerInvariant())
+            {
+                case "home": GoHome(); break;
+                case "open": Reopen(); break;
+                case "reboot": Reboot(); break;
+                case "clock" when words.Length == 3 && by.Success:
+                    int n = int.Parse(by.Groups[1].Value);
+                    clockMovedOn += by.Groups[2].Value == "d" ? TimeSpan.FromDays(n) : by.Groups[2].Value == "h" ? TimeSpan.FromHours(n) : TimeSpan.FromMinutes(n);
+                    Print("[device] the clock shows " + (DateTime.Now + clockMovedOn));
+                    FireDueAlarms(DateTime.Now + clockMovedOn);
+                    break;
+                default: return false;
+            }
+            return true;
+        }
+
+        // The Home key: the app's activity leaves the screen (pause, stop) and the app runs in the background.
+        private static void GoHome()
+        {
+            if (home)
+                return;
+            home = true;
+            Activity top = Activities.LastOrDefault();
+            top?.Perform("pause");
+            top?.Perform("stop");
+            Print("[device] the home screen; " + AppLabel + " is in the background");
+        }
+
+        private static void Reopen()
+        {
+            if (!home)
+                return;
+            home = false;
+            Activity top = Activities.LastOrDefault();
+            top?.Perform("restart");
+            top?.Perform("start");
+            top?.Perform("resume");
+            Print(Top?.Text() ?? "");
+        }
+
+        // A reboot: the app is in the background (its process is kept, a stand-in's limit), its alarms and
+        // notifications are gone, and its receivers whose intent filter names BOOT_COMPLETED hear it.
+        private static void Reboot()
+        {
+            GoHome();
+            foreach (Alarm a in Alarms)
+                AlarmManager.Instance.Cancel(a.Operation);
+            NotificationManager.Instance.Active.Clear();
+            Print("[device] rebooted");
+            foreach (Type receiver in TypesOf(AppAssembly).Where(t => typeof(BroadcastReceiver).IsAssignableFrom(t)))
+                if (receiver.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(Intent.ActionBootCompleted)))
+                    Broadcast(Application.Context, new Intent(Application.Context, receiver).SetAction(Intent.ActionBootCompleted));
         }
 
         // Reads answers from standard input until it ends.

@@ -415,7 +415,7 @@ namespace Java.Interop
             var method = FindMethod(target.GetType(), name, signature);
             if (method != null)
                 return Invoke(method, target, args, managed);
-            switch (name + signature)
+            switch (name + "." + signature)
             {
                 case "toString.()Ljava/lang/String;": return target.ToString();
                 case "hashCode.()I": return target.GetHashCode();
