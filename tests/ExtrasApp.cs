@@ -54,6 +54,8 @@ namespace CubeXNA.Tests
         public static void Enter(string dir)
         {
             RestoreFirstStatics();
+            // A home without Documents: the game keeps its files in the current folder, whatever the user's home holds.
+            Environment.SetEnvironmentVariable("HOME", dir);
             Directory.SetCurrentDirectory(dir);
             Device.Quiet = true;
             Device.AppAssembly = typeof(Game1).Assembly;
