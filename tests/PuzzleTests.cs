@@ -242,6 +242,16 @@ public class PuzzleTests
         }
         Assert.Empty(AutoSolve.TurnList);
         Assert.True(cube.IsSolved());
+
+        // Two middle edges flipped in place: one call queues the turns for the first one only.
+        var flipped = new Cube(3, false, null);
+        foreach (int side in new[] { 2, 3 })
+        {
+            int x = side == 2 ? 0 : 2;
+            (flipped.cubelets[x, 1, 0, 0], flipped.cubelets[x, 1, 0, side]) = (flipped.cubelets[x, 1, 0, side], flipped.cubelets[x, 1, 0, 0]);
+        }
+        new AutoSolve(flipped).Start();
+        Assert.Equal(7, AutoSolve.TurnList.Count);
     }
 
     [Fact]

@@ -1574,6 +1574,7 @@ namespace CubeXNA
                     TurnList.Add(new TurnStr(2, 0, false));
                     TurnList.Add(new TurnStr(1, 2));
                     TurnList.Add(new TurnStr(1, 2));
+                    return;
                 }
                 if (bx == 2 && by == 1 && bz == 0)
                 {
@@ -1588,6 +1589,7 @@ namespace CubeXNA
                     TurnList.Add(new TurnStr(1, 0, t));
                     TurnList.Add(new TurnStr(0, 2));
                     TurnList.Add(new TurnStr(1, 2, false));
+                    return;
                 }
                 // (2,1,2) is the slot this step leaves empty, so an edge found there gets a
                 // shorter three-turn sequence with a random TurnStr(1, 0).
@@ -1602,6 +1604,7 @@ namespace CubeXNA
                     TurnList.Add(new TurnStr(0, 2));
                     TurnList.Add(new TurnStr(1, 0, t));
                     TurnList.Add(new TurnStr(0, 2, false));
+                    return;
                 }
                 if (bx == 0 && by == 1 && bz == 2)
                 {
@@ -1616,6 +1619,7 @@ namespace CubeXNA
                     TurnList.Add(new TurnStr(1, 0, !t));
                     TurnList.Add(new TurnStr(0, 0, false));
                     TurnList.Add(new TurnStr(1, 2));
+                    return;
                 }
             }
             // Reached only when the whole pass was skipped.
