@@ -101,6 +101,17 @@ namespace CubeXNA.Tests
                     app.Wait(() => !Helper.IsAppWatched("com.example.newapp"));
                     Assert.Equal(0, Helper.AppAppearedCount("com.example.newapp"));
                 }
+
+                // An icon that can't be downloaded leaves the button hidden; a touch outside the dialog ends its pause.
+                server.Json = "{\"new_app\":{\"android\":{\"title\":\"com.example.other\",\"link\":\"market://details?id=com.example.other\",\"icon\":\"http://127.0.0.1:9/icon.png\"}}}";
+                using (var app = ExtrasApp.Start(dir))
+                {
+                    app.Wait(() => Device.Top.Text().Contains("new app available: com.example.other"));
+                    Assert.Equal(1, Game1.Pause);
+                    app.Answer("outside");
+                    Assert.Equal(0, Game1.Pause);
+                    Assert.False(app.Do(() => app.Game.CanShowNewApp()));
+                }
             }
             finally
             {

@@ -1018,6 +1018,7 @@ namespace CubeXNA
                                                 WebClient myWebClient = new WebClient();
                                                 myWebClient.DownloadDataCompleted += (sender, e) =>
                                                 {
+                                                    if (e.Error != null) return;
                                                     byte[] data = e.Result;
                                                     string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
                                                     string file = "downloaded.png";

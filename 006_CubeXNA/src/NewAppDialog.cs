@@ -33,8 +33,8 @@ namespace CubeXNA
 
         public static void show()
         {
-            // Every exit path must decrement Pause: the Yes and No handlers and the Back key
-            // listener each do it once.
+            // Every exit path must decrement Pause: the Yes and No handlers, the Back key
+            // listener and a cancel (a touch outside) each do it once.
             Game1.Pause++;
 
             AlertDialog.Builder builder = new AlertDialog.Builder(Microsoft.Xna.Framework.Game.Activity);
@@ -44,7 +44,7 @@ namespace CubeXNA
             builder.SetPositiveButton(Resource.String.yes, handlerYesButton);
             builder.SetNegativeButton(Resource.String.no, handlerNoButton);
             builder.SetOnKeyListener(bbl);
-            builder.Show();
+            builder.Show().CancelEvent += (sender, e) => Game1.Pause--;
         }
 
         private static void handlerYesButton(object sender, DialogClickEventArgs e)
