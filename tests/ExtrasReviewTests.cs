@@ -39,6 +39,13 @@ namespace CubeXNA.Tests
                 Assert.Contains("[opens] market://details?id=com.norvilix.cuber", app.ShownSince(from));
                 Assert.False(app.Do(() => Game1.review.isNeedShow()));
                 Assert.Equal(0, Helper.StorageGetInt("askReviewCount", -1));
+
+                // On a device without a store app, rating opens the store's web page.
+                Device.Schemes.Remove("market");
+                from = app.ShownCount;
+                app.Do(() => app.Game.OnLike(null, null));
+                Device.Schemes.Add("market");
+                Assert.Contains("[opens] https://play.google.com/store/apps/details?id=com.norvilix.cuber", app.ShownSince(from));
             }
         }
 

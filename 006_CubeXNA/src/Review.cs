@@ -111,7 +111,15 @@ namespace CubeXNA
         {
             var uri = Android.Net.Uri.Parse("market://details?id=com.norvilix.cuber");
             var goToMarket = new Intent(Intent.ActionView, uri);
-            Microsoft.Xna.Framework.Game.Activity.StartActivity(goToMarket);
+            try
+            {
+                Microsoft.Xna.Framework.Game.Activity.StartActivity(goToMarket);
+            }
+            catch (Android.Content.ActivityNotFoundException)
+            {
+                uri = Android.Net.Uri.Parse("https://play.google.com/store/apps/details?id=com.norvilix.cuber");
+                Microsoft.Xna.Framework.Game.Activity.StartActivity(new Intent(Intent.ActionView, uri));
+            }
         }
 
         /// <summary>

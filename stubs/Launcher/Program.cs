@@ -14,6 +14,9 @@ namespace Launcher
             // A device always has the app's files folder; .NET finds MyDocuments only where ~/Documents exists.
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile), "Documents"));
             Device.PlayServicesAvailable = System.Environment.GetEnvironmentVariable("CUBEXNA_NO_PLAY_SERVICES") != "1";
+            // Such a device has no store app either.
+            if (!Device.PlayServicesAvailable)
+                Device.Schemes.Remove("market");
             Device.AppAssembly = Assembly.Load("CubeXNA");
             Java.Interop.JavaVm.Start();
             Device.StartConsole();
