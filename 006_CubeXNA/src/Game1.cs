@@ -1603,6 +1603,7 @@ namespace CubeXNA
             catch (Exception)
             {
                 Console.WriteLine("!!! FILE READ ERROR !!! FILE READ ERROR !!! FILE READ ERROR !!!");
+                throw;
             }
         }
 
@@ -2376,6 +2377,8 @@ namespace CubeXNA
 
         private void InitBuffers()
         {
+            myVertexBuffer?.Dispose();
+            myIndexBuffer?.Dispose();
             if (puzzle.GetPuzzleType() == PuzzleType.Dodecahedron && puzzle.Size == 8 && !base.GraphicsDevice.IsUintElementsAvailable)
             {
                 myVertexBuffer = null;

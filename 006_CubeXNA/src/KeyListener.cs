@@ -13,7 +13,7 @@ namespace CubeXNA
     {
         public bool OnKey(IDialogInterface dialog, [GeneratedEnum] Keycode keyCode, KeyEvent e)
         {
-            if (keyCode== Keycode.Back)
+            if (keyCode== Keycode.Back && e.Action == KeyEventActions.Up)
             {
                 AdManager.ShowInterstitial(AdPlacement.None);
             }

@@ -255,6 +255,7 @@ namespace CubeXNA
 			if (!CanSendRetentionNotification(fireTime))
 			{
 				notificationManager.Cancel(day);
+				Helper.StorageDeleteKey(AlarmReceiver.LOCAL_NOTIFICATION_KEY + day);
 			}
 			else
 			{

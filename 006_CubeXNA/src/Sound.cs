@@ -41,8 +41,8 @@ namespace CubeXNA
         }
 
         /// <summary>
-        /// Any load failure is swallowed; engine can then stay null, so IsInitialized is false and
-        /// the guarded methods do nothing.
+        /// Any load failure is swallowed; engine is then null, so IsInitialized is false and the
+        /// guarded methods do nothing.
         /// </summary>
         public static void Initialize()
         {
@@ -55,16 +55,16 @@ namespace CubeXNA
             }
             catch (Exception)
             {
-
+                engine = null;
             }
         }
 
         /// <summary>
-        /// Has no IsInitialized guard and no catch, so it throws if sound failed to load or the cue
-        /// is missing.
+        /// Returns null if sound failed to load; has no catch, so it throws if the cue is missing.
         /// </summary>
         public static Cue Play(soundList sound)
         {
+            if (!IsInitialized()) return null;
             Cue cue = soundbank.GetCue(cueNames[(int)sound]);
             cue.Play();
             return cue;
