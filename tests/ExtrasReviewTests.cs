@@ -42,9 +42,15 @@ namespace CubeXNA.Tests
 
                 // On a device without a store app, rating opens the store's web page.
                 Device.Schemes.Remove("market");
-                from = app.ShownCount;
-                app.Do(() => app.Game.OnLike(null, null));
-                Device.Schemes.Add("market");
+                try
+                {
+                    from = app.ShownCount;
+                    app.Do(() => app.Game.OnLike(null, null));
+                }
+                finally
+                {
+                    Device.Schemes.Add("market");
+                }
                 Assert.Contains("[opens] https://play.google.com/store/apps/details?id=com.norvilix.cuber", app.ShownSince(from));
             }
         }
