@@ -1,4 +1,3 @@
-// Binding type missing from the first commit (retrofit2.Converter$Factory, named by the retrofit2 type mapping), written in the style of the generated code beside it.
 using System;
 using Android.Runtime;
 using Java.Interop;
