@@ -1,4 +1,3 @@
-// Binding marshal delegate types missing from the first commit, as the generator writes them per assembly.
 using System;
 
 delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);
