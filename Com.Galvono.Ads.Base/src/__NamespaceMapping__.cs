@@ -1,4 +1,3 @@
-// Binding marshal delegate types missing from the first commit, as the generator writes them per assembly.
 using System;
 
 delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
