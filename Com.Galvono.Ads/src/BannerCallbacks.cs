@@ -1,4 +1,3 @@
-// Binding type missing from the first commit (com.galvono.ads.BannerCallbacks), written in the style of the generated code beside it.
 using Android.Runtime;
 
 namespace Com.Galvono.Ads {

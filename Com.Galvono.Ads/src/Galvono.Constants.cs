@@ -1,4 +1,4 @@
-// Binding piece missing from the first commit: the ad type constants of com.galvono.ads.Galvono (its static
+// The ad type constants of com.galvono.ads.Galvono (its static
 // final ints, which the generator writes as constants), combined with "|" for the adTypes arguments.
 namespace Com.Galvono.Ads {
 	public sealed partial class Galvono {

@@ -1,4 +1,3 @@
-// Binding type missing from the first commit (com.galvono.ads.MrecView), written in the style of the generated code beside it.
 using System;
 using Android.Runtime;
 using Java.Interop;
