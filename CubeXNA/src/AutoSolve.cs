@@ -554,18 +554,18 @@ namespace CubeXNA
                     // Any other case at this position (wrong side or colour facing the target
                     // side) is moved away instead. It is found again on a later call with
                     // FindBlock.
-                    bool rand;
+                    bool direction;
                     // Next(0, 2) returns 0 or 1 because the upper bound is exclusive, so each
                     // direction of the middle TurnStr(1, 0) is picked half the time. A new Random
                     // is created on each use. The turns around it are fixed.
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     // (2, 0) and its false form bracket the random TurnStr(1, 0), so face 0's turn
                     // in this sequence nets to zero.
                     TurnList.Add(new TurnStr(2, 0));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(2, 0, false));
                     return;
                 }
@@ -585,15 +585,15 @@ namespace CubeXNA
                         TurnList.Add(new TurnStr(2, 0));
                         return;
                     }
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     // Same move-away shape as (0,1,0), bracketed by (2, 0, false) … (2, 0) with a
                     // TurnStr(1, 0) of random direction between.
                     TurnList.Add(new TurnStr(2, 0, false));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(2, 0));
                     return;
                 }
@@ -613,14 +613,14 @@ namespace CubeXNA
                         TurnList.Add(new TurnStr(0, 2, false));
                         return;
                     }
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     // Move-away bracketed by (2, 2, false) … (2, 2).
                     TurnList.Add(new TurnStr(2, 2, false));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(2, 2));
                     return;
                 }
@@ -640,14 +640,14 @@ namespace CubeXNA
                         TurnList.Add(new TurnStr(0, 0, false));
                         return;
                     }
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     // Move-away bracketed by (2, 2) … (2, 2, false).
                     TurnList.Add(new TurnStr(2, 2));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(2, 2, false));
                     return;
                 }
@@ -658,56 +658,56 @@ namespace CubeXNA
                 // the next call locates it again.
                 if (bx == 1 && by == 2 && bz == 0)
                 {
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(2, 0));
                     TurnList.Add(new TurnStr(2, 0));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     return;
                 }
 
                 // Top slot over face 3: the face turn used is TurnStr(0, 2), twice.
                 if (bx == 2 && by == 2 && bz == 1)
                 {
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(0, 2));
                     TurnList.Add(new TurnStr(0, 2));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     return;
                 }
 
                 // Top slot over face 5: the face turn used is TurnStr(2, 2), twice.
                 if (bx == 1 && by == 2 && bz == 2)
                 {
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(2, 2));
                     TurnList.Add(new TurnStr(2, 2));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     return;
                 }
 
                 // Top slot over face 2: the face turn used is TurnStr(0, 0), twice.
                 if (bx == 0 && by == 2 && bz == 1)
                 {
-                    bool rand;
+                    bool direction;
                     if (new Random().Next(0, 2) == 0)
-                        rand = false;
+                        direction = false;
                     else
-                        rand = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(0, 0));
                     TurnList.Add(new TurnStr(0, 0));
-                    TurnList.Add(new TurnStr(1, 0, rand));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     return;
                 }
             }
@@ -1134,21 +1134,21 @@ namespace CubeXNA
                     return;
                 }
 
-                // Corner already on top but not skipped, so it is in the wrong slot or twisted. t
-                // sets the direction of both the first turn and TurnStr(1, 0); the last turn is
-                // the first one with !t, so that face's turn nets to zero.
+                // Corner already on top but not skipped, so it is in the wrong slot or twisted.
+                // direction is that of both the first turn and TurnStr(1, 0); the last turn is
+                // the first one with !direction, so that face's turn nets to zero.
                 if (bx == 0 && by == 2 && bz == 0)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     // Next(0, 2) yields 0 or 1, giving either direction with equal odds.
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
-                    TurnList.Add(new TurnStr(2, 0, t));
-                    TurnList.Add(new TurnStr(1, 0, t));
-                    TurnList.Add(new TurnStr(2, 0, !t));
+                        direction = true;
+                    TurnList.Add(new TurnStr(2, 0, direction));
+                    TurnList.Add(new TurnStr(1, 0, direction));
+                    TurnList.Add(new TurnStr(2, 0, !direction));
                     return;
                 }
 
@@ -1156,14 +1156,14 @@ namespace CubeXNA
                 if (bx == 2 && by == 2 && bz == 0)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
-                    TurnList.Add(new TurnStr(0, 2, t));
-                    TurnList.Add(new TurnStr(1, 0, t));
-                    TurnList.Add(new TurnStr(0, 2, !t));
+                        direction = true;
+                    TurnList.Add(new TurnStr(0, 2, direction));
+                    TurnList.Add(new TurnStr(1, 0, direction));
+                    TurnList.Add(new TurnStr(0, 2, !direction));
                     return;
                 }
 
@@ -1172,14 +1172,14 @@ namespace CubeXNA
                 if (bx == 2 && by == 2 && bz == 2)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
-                    TurnList.Add(new TurnStr(2, 2, t));
-                    TurnList.Add(new TurnStr(1, 0, t));
-                    TurnList.Add(new TurnStr(2, 2, !t));
+                        direction = true;
+                    TurnList.Add(new TurnStr(2, 2, direction));
+                    TurnList.Add(new TurnStr(1, 0, direction));
+                    TurnList.Add(new TurnStr(2, 2, !direction));
                     return;
                 }
 
@@ -1187,14 +1187,14 @@ namespace CubeXNA
                 if (bx == 0 && by == 2 && bz == 2)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
-                    TurnList.Add(new TurnStr(0, 0, t));
-                    TurnList.Add(new TurnStr(1, 0, t));
-                    TurnList.Add(new TurnStr(0, 0, !t));
+                        direction = true;
+                    TurnList.Add(new TurnStr(0, 0, direction));
+                    TurnList.Add(new TurnStr(1, 0, direction));
+                    TurnList.Add(new TurnStr(0, 0, !direction));
                     return;
                 }
             }
@@ -1562,15 +1562,15 @@ namespace CubeXNA
                 if (bx == 0 && by == 1 && bz == 0)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(1, 2, false));
                     TurnList.Add(new TurnStr(1, 2, false));
                     TurnList.Add(new TurnStr(2, 0));
-                    TurnList.Add(new TurnStr(1, 0, !t));
+                    TurnList.Add(new TurnStr(1, 0, !direction));
                     TurnList.Add(new TurnStr(2, 0, false));
                     TurnList.Add(new TurnStr(1, 2));
                     TurnList.Add(new TurnStr(1, 2));
@@ -1579,14 +1579,14 @@ namespace CubeXNA
                 if (bx == 2 && by == 1 && bz == 0)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(1, 2));
                     TurnList.Add(new TurnStr(0, 2, false));
-                    TurnList.Add(new TurnStr(1, 0, t));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(0, 2));
                     TurnList.Add(new TurnStr(1, 2, false));
                     return;
@@ -1596,27 +1596,27 @@ namespace CubeXNA
                 if (bx == 2 && by == 1 && bz == 2)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(0, 2));
-                    TurnList.Add(new TurnStr(1, 0, t));
+                    TurnList.Add(new TurnStr(1, 0, direction));
                     TurnList.Add(new TurnStr(0, 2, false));
                     return;
                 }
                 if (bx == 0 && by == 1 && bz == 2)
                 {
                     Random rd = new Random();
-                    bool t;
+                    bool direction;
                     if (rd.Next(0, 2) == 0)
-                        t = false;
+                        direction = false;
                     else
-                        t = true;
+                        direction = true;
                     TurnList.Add(new TurnStr(1, 2, false));
                     TurnList.Add(new TurnStr(0, 0));
-                    TurnList.Add(new TurnStr(1, 0, !t));
+                    TurnList.Add(new TurnStr(1, 0, !direction));
                     TurnList.Add(new TurnStr(0, 0, false));
                     TurnList.Add(new TurnStr(1, 2));
                     return;
