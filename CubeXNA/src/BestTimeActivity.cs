@@ -33,7 +33,7 @@ namespace CubeXNA
 			var prefs = PreferenceManager.GetDefaultSharedPreferences(Activity1.me);
 			List<List<TableItem>> items = new List<List<TableItem>>();
 
-			for (var type = 0; type < 3; ++type)
+			for (var type = 0; type < (int)PuzzleType.PuzzlesCount; ++type)
 			{
 				List<TableItem> childrenItems = new List<TableItem>();
 				
@@ -56,7 +56,7 @@ namespace CubeXNA
 
 			table.SetAdapter(new HomeScreenAdapter(this, items));
 
-			for (var group = 0; group < 3; ++group)
+			for (var group = 0; group < (int)PuzzleType.PuzzlesCount; ++group)
 			{
 				table.ExpandGroup(group);
 			}

@@ -22,7 +22,7 @@ namespace CubeXNA
         /// <summary>
         /// Kept equal to MaxAge so every position GetValue accepts is shown.
         /// </summary>
-        public int MaxIndex { get { return 70; } }
+        public int MaxIndex { get { return MaxAge; } }
         public int MinIndex { get { return 0; } }
         public string TextWithMaximumLength { get { return MaxAge.ToString() + "+"; } }
         public int GetPosition(string value)

@@ -125,9 +125,9 @@ namespace CubeXNA
 			{
 				currentTime = fireTime.Date;
 				currentTime = currentTime.AddDays(1);
-				currentTime = currentTime.AddHours(12);
+				currentTime = currentTime.AddHours(BEST_NOTIFICATION_HOUR);
 				
-				fireTime = currentTime.AddMinutes(55);
+				fireTime = currentTime.AddMinutes(BEST_NOTIFICATION_HOUR_ADD_MINUTES);
 			}
 			
 			return fireTime;
@@ -327,7 +327,7 @@ namespace CubeXNA
 				NotifyTime = time
 			};
 
-			Helper.StorageSetString("local_notification_" + notificationId, SerializeNotification(notification));
+			Helper.StorageSetString(AlarmReceiver.LOCAL_NOTIFICATION_KEY + notificationId, SerializeNotification(notification));
 
 			AlarmReceiver.ScheduleNotification(notification);
 		}
