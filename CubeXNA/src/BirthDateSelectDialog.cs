@@ -113,7 +113,7 @@ namespace CubeXNA
                 Dialog d = (BottomSheetDialog)this.Dialog;
 
                 d.SetCanceledOnTouchOutside(value);
-                BottomSheetBehavior.From((Java.Lang.Object)d.Window.DecorView.FindViewById(Resource.Id.design_bottom_sheet)).Hideable = value;
+                BottomSheetBehavior.From(d.Window.DecorView.FindViewById(Resource.Id.design_bottom_sheet)).Hideable = value;
             }
         }
     }
