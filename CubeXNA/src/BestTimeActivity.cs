@@ -42,8 +42,8 @@ namespace CubeXNA
 					TableItem item = new TableItem();
 					item.Title = String.Format("{0}x{0}x{0}", size);
 
-					PuzzleType tp = (PuzzleType)type;
-					string keyType = tp == PuzzleType.Cube ? "time" : tp.ToString();
+					PuzzleType puzzleType = (PuzzleType)type;
+					string keyType = puzzleType == PuzzleType.Cube ? "time" : puzzleType.ToString();
 
 					long value = prefs.GetLong(keyType + "_" + item.Title, 0);
 					item.Time = value < 1 ? "--:--:--" : GetSolveTime(value);
@@ -100,10 +100,10 @@ namespace CubeXNA
 			}
 		}
 		
-		public int GetPixelFromDips(float pixels) 
+		public int GetPixelFromDips(float dips) 
 		{
 			float scale = this.Resources.DisplayMetrics.Density;
-			return (int) (pixels * scale + 0.5f);
+			return (int) (dips * scale + 0.5f);
 		}
 		
 		public override bool OnOptionsItemSelected(IMenuItem item) 

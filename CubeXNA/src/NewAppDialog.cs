@@ -16,7 +16,7 @@ namespace CubeXNA
         public static float timeout = 0;
         public static bool needShow = false;
 
-        private static BackButtonNewAppDialogListener bbl = new BackButtonNewAppDialogListener();
+        private static BackButtonNewAppDialogListener backKeyListener = new BackButtonNewAppDialogListener();
         /// <summary>
         /// Both title and link must be non-empty before the dialog can be shown; a null link (after
         /// Remove ads) leaves nothing to promote.
@@ -43,7 +43,7 @@ namespace CubeXNA
             builder.SetMessage(shortTitle);
             builder.SetPositiveButton(Resource.String.yes, handlerYesButton);
             builder.SetNegativeButton(Resource.String.no, handlerNoButton);
-            builder.SetOnKeyListener(bbl);
+            builder.SetOnKeyListener(backKeyListener);
             builder.Show().CancelEvent += (sender, e) => Game1.Pause--;
         }
 

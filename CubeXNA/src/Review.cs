@@ -36,11 +36,11 @@ namespace CubeXNA
         /// Defaults of three asks and no pending show apply only when nothing is stored; loadData
         /// overwrites them with saved values.
         /// </summary>
-        public Review(Game1 gama)
+        public Review(Game1 game)
         {
             askReviewCount = 3;
             needShowReview = false;
-            game = gama;
+            this.game = game;
             loadData();
 
         }
