@@ -412,36 +412,36 @@ namespace CubeXNA
 
         private float GetPosZ(float ratio)
         {
-            float z = 10f;
+            float posZ = 10f;
             if (ratio < 0.35f)
             {
-                z = timerArrowHeight;
+                posZ = timerArrowHeight;
             }
             else if (ratio < 0.55f)
             {
-                z = 13f;
+                posZ = 13f;
             }
             else if (ratio < 0.6f)
             {
-                z = 11f;
+                posZ = 11f;
             }
             else if (ratio < 0.8f)
             {
-                z = 10f;
+                posZ = 10f;
             }
             else if (ratio < 0.9f)
             {
-                z = 11f;
+                posZ = 11f;
             }
 
-            return z;
+            return posZ;
         }
 
         private float GetCameraOffsetForSafeZone()
         {
-            float kv = (topEdge - bottomEdge) / (float)(screenHeight);
+            float safeZoneRatio = (topEdge - bottomEdge) / (float)(screenHeight);
 
-            return 5f * kv;
+            return 5f * safeZoneRatio;
         }
 
         private void UpdateViewMatrix()
@@ -954,10 +954,10 @@ namespace CubeXNA
         {
             try
             {
-                HttpWebRequest obj = WebRequest.Create(Environment.GetEnvironmentVariable("CUBEXNA_NEWS_URL") ?? "https://ixdavik.example/new_app/v2_cube_sea") as HttpWebRequest;
-                obj.ContentType = "application/json";
-                obj.Method = "GET";
-                using (var streamReader = new StreamReader((await obj.GetResponseAsync()).GetResponseStream()))
+                HttpWebRequest request = WebRequest.Create(Environment.GetEnvironmentVariable("CUBEXNA_NEWS_URL") ?? "https://ixdavik.example/new_app/v2_cube_sea") as HttpWebRequest;
+                request.ContentType = "application/json";
+                request.Method = "GET";
+                using (var streamReader = new StreamReader((await request.GetResponseAsync()).GetResponseStream()))
                 {
                     var res = streamReader.ReadToEnd();
 
