@@ -2464,13 +2464,13 @@ namespace CubeXNA
                 vertexes[1][i - ddc.VertexCount] = ddc.pointList[i];
         }
 
-        public static void Test(Vector3[] a)
+        public static void SetAxisLines(Vector3[] axes)
         {
             int index = 0;
-            for (int i = 0; i < a.Length; i++)
+            for (int i = 0; i < axes.Length; i++)
             {
-                axis[index].Position = a[i] * 100f;
-                axis[index + 1].Position = a[i] * -100f;
+                axis[index].Position = axes[i] * 100f;
+                axis[index + 1].Position = axes[i] * -100f;
                 Color color = i == 3 ? Color.Red : Color.Lime;
                 axis[index].Color = color;
                 axis[index + 1].Color = color;
