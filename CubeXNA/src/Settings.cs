@@ -85,14 +85,14 @@ namespace CubeXNA
 		private AlertDialog.Builder settingsDialogBuilder;
 		
 		private List<string> items;
-		private int id;
+		private int optionCount;
 		private Option[] settingIds = new Option[10];
 		
 		public Settings(Game1 g) : base(g)
 		{
 			settingsDialogBuilder = CreateSettingsAlertDialog(Resource.String.settings);
 			items = new List<string>();
-			id = 0;
+			optionCount = 0;
 		}
 
 		public override void Show()
@@ -115,7 +115,7 @@ namespace CubeXNA
 			string oneOption = (check ? AbstractSettings.CHECKMARK : "") + Game.Activity.Resources.GetString(id);
 
 			items.Add(oneOption);
-			settingIds[this.id++] = option;
+			settingIds[optionCount++] = option;
 		}
 		
 		private AlertDialog.Builder CreateSettingsAlertDialog(int titleID)
