@@ -439,7 +439,7 @@ namespace CubeXNA
 
         private float GetCameraOffsetForSafeZone()
         {
-            float safeZoneRatio = (topEdge - bottomEdge) / (float)(screenHeight);
+            float safeZoneRatio = (topEdge - bottomEdge) / screenHeight;
 
             return 5f * safeZoneRatio;
         }
@@ -464,7 +464,7 @@ namespace CubeXNA
                 offsetY = cameraOffset + (float)puzzle.size / 3 * 0.5f;
             }
             viewMatrix = Matrix.CreateLookAt(
-                new Vector3(0, 0, (float)puzzle.size / (float)puzzle.zoomLevel * matrixCameraPosZ),
+                new Vector3(0, 0, (float)puzzle.size / puzzle.zoomLevel * matrixCameraPosZ),
                 new Vector3(offsetX, offsetY, 0),
                 Vector3.Up
                 );
@@ -764,7 +764,7 @@ namespace CubeXNA
         {
             newPuzzleType = puzzle.GetPuzzleType();
             AlertDialog.Builder builder = Activity1.NewAlertDialogBuilder();
-            View view = ((Android.App.Activity)Activity1.me).LayoutInflater.Inflate(Resource.Layout.save_dialog, null);
+            View view = Activity1.me.LayoutInflater.Inflate(Resource.Layout.save_dialog, null);
             builder.SetView(view);
             builder.SetNegativeButton(Resource.String.training, TrainButtonPressedAndroid);
             builder.SetPositiveButton(Resource.String.new_game, ShuffleButtonPressedAndroid);
@@ -1012,7 +1012,7 @@ namespace CubeXNA
                                         var icon = newAppCubeAndroid["icon"];
                                         if (icon != null)
                                         {
-                                            string iconUrl = ((JToken)icon).ToString();
+                                            string iconUrl = icon.ToString();
                                             if (iconUrl.Length > 0)
                                             {
                                                 WebClient myWebClient = new WebClient();
@@ -1085,7 +1085,7 @@ namespace CubeXNA
                 font.LineSpacing = 54;
             }
 
-            fadeScale = new Vector2(screenWidth / (float)fade.Size.X, screenHeight / (float)fade.Size.Y);
+            fadeScale = new Vector2(screenWidth / fade.Size.X, screenHeight / fade.Size.Y);
             adRectangle = new Rectangle(0, 0, screenWidth, 0);
 
             string sampleTimerText = "↻ 0\n00:00:00";

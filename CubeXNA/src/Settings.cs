@@ -169,7 +169,7 @@ namespace CubeXNA
 		{
 			AlertDialog.Builder subDialogBuilder = CreateSettingsAlertDialog(titleID);
             
-            var view = ((Activity)Activity1.me).LayoutInflater.Inflate(layout, null);
+            var view = Activity1.me.LayoutInflater.Inflate(layout, null);
             subDialogBuilder.SetView(view);
 
             var groupRadio = (Android.Widget.RadioGroup)view.FindViewWithTag("radioGroup");
