@@ -91,7 +91,7 @@ namespace CubeXNA
 
             review = new Review(this);
 
-            reviewTimer = int.MaxValue;
+            reviewTimer = REVIEW_TIMER;
             review.Game = this;
             Review.needShow();
         }
@@ -2085,13 +2085,13 @@ namespace CubeXNA
                         if (gestureState.Count > 0)
                         {
                             Vector2 position = gestureState[0].Position;
-                            if (Vector2.Distance(rotationBeginPosition, position) * densityMultiplier > 0.5f)
+                            if (Vector2.Distance(rotationBeginPosition, position) * densityMultiplier > baseSwipeDistance)
                                 rot = puzzle.WillPerformRotate(gestureState[0].Position);
                         }
                         else if (prevMouseState.LeftButton == ButtonState.Pressed)
                         {
                             Vector2 position = new Vector2(prevMouseState.X, prevMouseState.Y);
-                            if (Vector2.Distance(rotationBeginPosition, position) * densityMultiplier > 0.5f)
+                            if (Vector2.Distance(rotationBeginPosition, position) * densityMultiplier > baseSwipeDistance)
                                 rot = puzzle.WillPerformRotate(new Vector2(prevMouseState.X, prevMouseState.Y));
                         }
 
