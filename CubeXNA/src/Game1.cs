@@ -415,7 +415,7 @@ namespace CubeXNA
             float posZ = 10f;
             if (ratio < 0.35f)
             {
-                posZ = timerArrowHeight;
+                posZ = 17f;
             }
             else if (ratio < 0.55f)
             {
