@@ -139,15 +139,15 @@ namespace CubeXNA
 
             Pause++;
 
-            string trName = "FLAGS";
+            string flagsName = "FLAGS";
             string flagsFancy = MakeFancyText( new string[][]
             {
                 new string[] { "𝗙", "𝗟", "𝗔", "𝗚", "𝗦" },
                 new string[] { "🅵", "🅻", "🅰", "🅶", "🆂" }
-            }, trName);
+            }, flagsName);
 
             if (!Helper.IsAppWatched("com.ixdavik.flags"))
-                trName = flagsFancy;
+                flagsName = flagsFancy;
 
             string troubleName = "TROUBLE";
             string troubleFancy = MakeFancyText( new string[][]
@@ -156,26 +156,26 @@ namespace CubeXNA
                 new string[] { "🆃", "🆁", "🅾", "🆄", "🅱", "🅻", "🅴" }
             }, troubleName);
 
-            string trIcon;
+            string troubleIcon;
             switch (troubleVersion)
             {
                 case "pie":
-                    trIcon = "trouble";
+                    troubleIcon = "trouble";
                     if (Helper.AppAppearedCount("com.norvilix.trouble") == 0 && !Helper.IsAppWatched("com.norvilix.trouble." + troubleVersion))
                         troubleName = troubleFancy;
                     break;
                 case "donut":
-                    trIcon = "trouble2";
+                    troubleIcon = "trouble2";
                     if (!Helper.IsAppWatched("com.norvilix.trouble." + troubleVersion))
                         troubleName = troubleFancy;
                     break;
                 case "pizza":
-                    trIcon = "trouble3";
+                    troubleIcon = "trouble3";
                     if (!Helper.IsAppWatched("com.norvilix.trouble." + troubleVersion))
                         troubleName = troubleFancy;
                     break;
                 default:
-                    trIcon = "trouble4";
+                    troubleIcon = "trouble4";
                     if (!Helper.IsAppWatched("com.norvilix.trouble." + troubleVersion))
                         troubleName = troubleFancy;
                     break;
@@ -197,8 +197,8 @@ namespace CubeXNA
             if (Activity1.IsGooglePlayServicesAvailable())
             {
                 puzzleIcons.Add(Activity1.me.Resources.GetIdentifier("flags", "drawable", Activity1.me.PackageName));
-                puzzleNames.Add(trName);
-                puzzleIcons.Add(Activity1.me.Resources.GetIdentifier(trIcon, "drawable", Activity1.me.PackageName));
+                puzzleNames.Add(flagsName);
+                puzzleIcons.Add(Activity1.me.Resources.GetIdentifier(troubleIcon, "drawable", Activity1.me.PackageName));
                 puzzleNames.Add(troubleName);
             }
             PuzzleAdapter adapter = new PuzzleAdapter(Microsoft.Xna.Framework.Game.Activity, Resource.Layout.SelectPuzzleItem, Android.Resource.Id.Text1, Resource.Id.icon, puzzleNames, puzzleIcons);
